@@ -878,5 +878,229 @@ namespace Raldavio.API.ProxyClient.Api
              ApiResponse<AuthorizationTokenView> localVarResponse = ProfileLoginWithHttpInfo(username, email, password, facebookId, facebookAccessToken, lanribexUid, lanribexTimestamp, lanribexUidsignature, lanribexSecret);
              return localVarResponse.Data;
         }
+    
+
+        /// <summary>
+        /// Login Login with Email &amp; Password, with Lanribex integration
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="apikey">apikey</param>
+        /// <param name="loginID">loginID</param>
+        /// <param name="password">password</param>
+        /// <param name="targetEnv">targetEnv</param>
+        /// <returns>LanribexAuthorizationTokenView</returns>
+        public LanribexAuthorizationTokenView ProfileLanribexLogin (string apikey, string loginID, string password, string targetEnv)
+        {
+             ApiResponse<LanribexAuthorizationTokenView> localVarResponse = ProfileLanribexLoginWithHttpInfo(apikey, loginID, password, targetEnv);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Login Login with Email &amp; Password, from form fields
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="username">username</param>
+        /// <param name="email">email</param>
+        /// <param name="password">password</param>
+        /// <param name="facebookId">facebookId</param>
+        /// <param name="facebookAccessToken">facebookAccessToken</param>
+        /// <param name="lanribexUid">lanribexUid</param>
+        /// <param name="lanribexTimestamp">lanribexTimestamp</param>
+        /// <param name="lanribexUidsignature">lanribexUidsignature</param>
+        /// <param name="lanribexSecret">lanribexSecret</param>
+        /// <returns>ApiResponse of AuthorizationTokenView</returns>
+        public ApiResponse< AuthorizationTokenView > ProfileLoginWithHttpInfo (string username, string email, string password, string facebookId, string facebookAccessToken, string lanribexUid, string lanribexTimestamp, string lanribexUidsignature, string lanribexSecret)
+        {
+            // verify the required parameter 'username' is set
+            if (username == null)
+                throw new ApiException(400, "Missing required parameter 'username' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'email' is set
+            if (email == null)
+                throw new ApiException(400, "Missing required parameter 'email' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'password' is set
+            if (password == null)
+                throw new ApiException(400, "Missing required parameter 'password' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'facebookId' is set
+            if (facebookId == null)
+                throw new ApiException(400, "Missing required parameter 'facebookId' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'facebookAccessToken' is set
+            if (facebookAccessToken == null)
+                throw new ApiException(400, "Missing required parameter 'facebookAccessToken' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexUid' is set
+            if (lanribexUid == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexUid' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexTimestamp' is set
+            if (lanribexTimestamp == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexTimestamp' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexUidsignature' is set
+            if (lanribexUidsignature == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexUidsignature' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexSecret' is set
+            if (lanribexSecret == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexSecret' when calling ProfileApi->ProfileLogin");
+
+            var localVarPath = "profile/login";
+            var localVarPathParams = new Dictionary<String, String>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarHeaderParams = new Dictionary<String, String>(this.Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+            Object localVarPostBody = null;
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {"application/json", "text/json", "application/xml", "text/xml", "application/x-www-form-urlencoded"};
+            String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                    "application/json",
+                    "text/json"
+                };
+            String localVarHttpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            if (username != null) localVarFormParams.Add("username", this.Configuration.ApiClient.ParameterToString(username)); // form parameter
+            if (email != null) localVarFormParams.Add("email", this.Configuration.ApiClient.ParameterToString(email)); // form parameter
+            if (password != null) localVarFormParams.Add("password", this.Configuration.ApiClient.ParameterToString(password)); // form parameter
+            if (facebookId != null) localVarFormParams.Add("facebook_id", this.Configuration.ApiClient.ParameterToString(facebookId)); // form parameter
+            if (facebookAccessToken != null) localVarFormParams.Add("facebook_access_token", this.Configuration.ApiClient.ParameterToString(facebookAccessToken)); // form parameter
+            if (lanribexUid != null) localVarFormParams.Add("lanribex_uid", this.Configuration.ApiClient.ParameterToString(lanribexUid)); // form parameter
+            if (lanribexTimestamp != null) localVarFormParams.Add("lanribex_timestamp", this.Configuration.ApiClient.ParameterToString(lanribexTimestamp)); // form parameter
+            if (lanribexUidsignature != null) localVarFormParams.Add("lanribex_uidsignature", this.Configuration.ApiClient.ParameterToString(lanribexUidsignature)); // form parameter
+            if (lanribexSecret != null) localVarFormParams.Add("lanribex_secret", this.Configuration.ApiClient.ParameterToString(lanribexSecret)); // form parameter
+
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse) this.Configuration.ApiClient.CallApi(localVarPath,
+                Method.POST, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType);
+
+            int localVarStatusCode = (int) localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ProfileLogin", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<AuthorizationTokenView>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (AuthorizationTokenView) this.Configuration.ApiClient.Deserialize(localVarResponse, typeof(AuthorizationTokenView)));
+        }
+
+        /// <summary>
+        /// Login Login with Email &amp; Password, from form fields
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="username">username</param>
+        /// <param name="email">email</param>
+        /// <param name="password">password</param>
+        /// <param name="facebookId">facebookId</param>
+        /// <param name="facebookAccessToken">facebookAccessToken</param>
+        /// <param name="lanribexUid">lanribexUid</param>
+        /// <param name="lanribexTimestamp">lanribexTimestamp</param>
+        /// <param name="lanribexUidsignature">lanribexUidsignature</param>
+        /// <param name="lanribexSecret">lanribexSecret</param>
+        /// <returns>Task of AuthorizationTokenView</returns>
+        public async System.Threading.Tasks.Task<AuthorizationTokenView> ProfileLoginAsync (string username, string email, string password, string facebookId, string facebookAccessToken, string lanribexUid, string lanribexTimestamp, string lanribexUidsignature, string lanribexSecret)
+        {
+             ApiResponse<AuthorizationTokenView> localVarResponse = await ProfileLoginAsyncWithHttpInfo(username, email, password, facebookId, facebookAccessToken, lanribexUid, lanribexTimestamp, lanribexUidsignature, lanribexSecret);
+             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Login Login with Email &amp; Password, from form fields
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="username">username</param>
+        /// <param name="email">email</param>
+        /// <param name="password">password</param>
+        /// <param name="facebookId">facebookId</param>
+        /// <param name="facebookAccessToken">facebookAccessToken</param>
+        /// <param name="lanribexUid">lanribexUid</param>
+        /// <param name="lanribexTimestamp">lanribexTimestamp</param>
+        /// <param name="lanribexUidsignature">lanribexUidsignature</param>
+        /// <param name="lanribexSecret">lanribexSecret</param>
+        /// <returns>Task of ApiResponse (AuthorizationTokenView)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<AuthorizationTokenView>> ProfileLoginAsyncWithHttpInfo (string username, string email, string password, string facebookId, string facebookAccessToken, string lanribexUid, string lanribexTimestamp, string lanribexUidsignature, string lanribexSecret)
+        {
+            // verify the required parameter 'username' is set
+            if (username == null)
+                throw new ApiException(400, "Missing required parameter 'username' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'email' is set
+            if (email == null)
+                throw new ApiException(400, "Missing required parameter 'email' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'password' is set
+            if (password == null)
+                throw new ApiException(400, "Missing required parameter 'password' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'facebookId' is set
+            if (facebookId == null)
+                throw new ApiException(400, "Missing required parameter 'facebookId' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'facebookAccessToken' is set
+            if (facebookAccessToken == null)
+                throw new ApiException(400, "Missing required parameter 'facebookAccessToken' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexUid' is set
+            if (lanribexUid == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexUid' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexTimestamp' is set
+            if (lanribexTimestamp == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexTimestamp' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexUidsignature' is set
+            if (lanribexUidsignature == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexUidsignature' when calling ProfileApi->ProfileLogin");
+            // verify the required parameter 'lanribexSecret' is set
+            if (lanribexSecret == null)
+                throw new ApiException(400, "Missing required parameter 'lanribexSecret' when calling ProfileApi->ProfileLogin");
+
+            var localVarPath = "profile/login";
+            var localVarPathParams = new Dictionary<String, String>();
+            var localVarQueryParams = new List<KeyValuePair<String, String>>();
+            var localVarHeaderParams = new Dictionary<String, String>(this.Configuration.DefaultHeader);
+            var localVarFormParams = new Dictionary<String, String>();
+            var localVarFileParams = new Dictionary<String, FileParameter>();
+            Object localVarPostBody = null;
+
+            // to determine the Content-Type header
+            String[] localVarHttpContentTypes = new String[] {"application/json", "text/json", "application/xml", "text/xml", "application/x-www-form-urlencoded"};
+            String localVarHttpContentType = this.Configuration.ApiClient.SelectHeaderContentType(localVarHttpContentTypes);
+
+            // to determine the Accept header
+            String[] localVarHttpHeaderAccepts = new String[] {
+                    "application/json",
+                    "text/json"
+                };
+            String localVarHttpHeaderAccept = this.Configuration.ApiClient.SelectHeaderAccept(localVarHttpHeaderAccepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarHeaderParams.Add("Accept", localVarHttpHeaderAccept);
+
+            if (username != null) localVarFormParams.Add("username", this.Configuration.ApiClient.ParameterToString(username)); // form parameter
+            if (email != null) localVarFormParams.Add("email", this.Configuration.ApiClient.ParameterToString(email)); // form parameter
+            if (password != null) localVarFormParams.Add("password", this.Configuration.ApiClient.ParameterToString(password)); // form parameter
+            if (facebookId != null) localVarFormParams.Add("facebook_id", this.Configuration.ApiClient.ParameterToString(facebookId)); // form parameter
+            if (facebookAccessToken != null) localVarFormParams.Add("facebook_access_token", this.Configuration.ApiClient.ParameterToString(facebookAccessToken)); // form parameter
+            if (lanribexUid != null) localVarFormParams.Add("lanribex_uid", this.Configuration.ApiClient.ParameterToString(lanribexUid)); // form parameter
+            if (lanribexTimestamp != null) localVarFormParams.Add("lanribex_timestamp", this.Configuration.ApiClient.ParameterToString(lanribexTimestamp)); // form parameter
+            if (lanribexUidsignature != null) localVarFormParams.Add("lanribex_uidsignature", this.Configuration.ApiClient.ParameterToString(lanribexUidsignature)); // form parameter
+            if (lanribexSecret != null) localVarFormParams.Add("lanribex_secret", this.Configuration.ApiClient.ParameterToString(lanribexSecret)); // form parameter
+
+
+            // make the HTTP request
+            IRestResponse localVarResponse = (IRestResponse) await this.Configuration.ApiClient.CallApiAsync(localVarPath,
+                Method.POST, localVarQueryParams, localVarPostBody, localVarHeaderParams, localVarFormParams, localVarFileParams,
+                localVarPathParams, localVarHttpContentType);
+
+            int localVarStatusCode = (int) localVarResponse.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ProfileLogin", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<AuthorizationTokenView>(localVarStatusCode,
+                localVarResponse.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (AuthorizationTokenView) this.Configuration.ApiClient.Deserialize(localVarResponse, typeof(AuthorizationTokenView)));
+        }
     }
 }

@@ -887,5 +887,40 @@ if (banner != null) localVarFormParams.Add("banner", Configuration.ApiClient.Par
             
         }
 
+    
+
+        /// <summary>
+        /// Allows the caller to update the profile information.
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="username">username</param>
+        /// <param name="firstName">firstName</param>
+        /// <param name="lastName">lastName</param>
+        /// <param name="password">password</param>
+        /// <param name="email">email</param>
+        /// <param name="zip">zip</param>
+        /// <param name="description">description</param>
+        /// <param name="pictureUrl">pictureUrl</param>
+        /// <param name="facebookAccessToken">facebookAccessToken</param>
+        /// <param name="facebookId">facebookId</param>
+        /// <param name="influencerDescription1">influencerDescription1</param>
+        /// <param name="influencerDescription2">influencerDescription2</param>
+        /// <param name="commentsMyPost">commentsMyPost</param>
+        /// <param name="commentsOtherPost">commentsOtherPost</param>
+        /// <param name="officialUpdates">officialUpdates</param>
+        /// <param name="initialSurvey">initialSurvey</param>
+        /// <param name="passwordExists">passwordExists</param>
+        /// <param name="veldaroEmailsEnabled">veldaroEmailsEnabled</param>
+        /// <param name="renvivanEmailsEnabled">renvivanEmailsEnabled</param>
+        /// <param name="lanribexUid">lanribexUid</param>
+        /// <param name="lanribexTimestamp">lanribexTimestamp</param>
+        /// <param name="lanribexUidsignature">lanribexUidsignature</param>
+        /// <param name="lanribexSecret">lanribexSecret</param>
+        /// <returns>string</returns>
+        public string ProfileUpdate (string username, string firstName, string lastName, string password, string email, string zip, string description, string pictureUrl, string facebookAccessToken, string facebookId, string influencerDescription1, string influencerDescription2, bool? commentsMyPost, bool? commentsOtherPost, bool? officialUpdates, bool? initialSurvey, bool? passwordExists, bool? veldaroEmailsEnabled, bool? renvivanEmailsEnabled, string lanribexUid, string lanribexTimestamp, string lanribexUidsignature, string lanribexSecret)
+        {
+             ApiResponse<string> localVarResponse = ProfileUpdateWithHttpInfo(username, firstName, lastName, password, email, zip, description, pictureUrl, facebookAccessToken, facebookId, influencerDescription1, influencerDescription2, commentsMyPost, commentsOtherPost, officialUpdates, initialSurvey, passwordExists, veldaroEmailsEnabled, renvivanEmailsEnabled, lanribexUid, lanribexTimestamp, lanribexUidsignature, lanribexSecret);
+             return localVarResponse.Data;
+        }
     }
 }

@@ -12,6 +12,119 @@ namespace Raldavio.API.ProxyClient.Api
     /// </summary>
     public partial class ProfileApi : IProfileApi, IApiAccessor
     {
+        private Raldavio.API.ProxyClient.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProfileApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        public ProfileApi(Raldavio.API.ProxyClient.Client.Configuration configuration = null)
+        {
+            if (configuration == null) // use the default one in Configuration
+                this.Configuration = Raldavio.API.ProxyClient.Client.Configuration.Default;
+            else
+                this.Configuration = configuration;
+
+            ExceptionFactory = Raldavio.API.ProxyClient.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProfileApi"/> class
+        /// </summary>
+        /// <param name="basePath">The base path.</param>
+        public ProfileApi(String basePath)
+        {
+            this.Configuration = new Raldavio.API.ProxyClient.Client.Configuration { BasePath = basePath };
+
+            ExceptionFactory = Raldavio.API.ProxyClient.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProfileApi"/> class
+        /// using Configuration object
+        /// </summary>
+        public ProfileApi()
+        {
+            this.Configuration = Raldavio.API.ProxyClient.Client.Configuration.Default;
+
+            ExceptionFactory = Raldavio.API.ProxyClient.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.ApiClient.RestClient.BaseUrl.ToString();
+        }
+
+        /// <summary>
+        /// SetBasePath allows for manual configuration of the Base Path at Runtime.
+        /// </summary>
+        /// <param name="basePath">The base path</param>
+        [System.Obsolete("SetBasePath is deprecated, please do 'Configuration.ApiClient = new ApiClient(\"http://new-path\")' instead.")]
+        public void SetBasePath(String basePath)
+        {
+            // do nothing
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Raldavio.API.ProxyClient.Client.Configuration Configuration {get; set;}
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public Raldavio.API.ProxyClient.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Gets the default header.
+        /// </summary>
+        /// <returns>Dictionary of HTTP header</returns>
+        [System.Obsolete("DefaultHeader is deprecated, please use Configuration.DefaultHeader instead.")]
+        public IDictionary<String, String> DefaultHeader()
+        {
+            return new System.Collections.ObjectModel.ReadOnlyDictionary<string, string>(this.Configuration.DefaultHeader);
+        }
+
+        /// <summary>
+        /// Add default header.
+        /// </summary>
+        /// <param name="key">Header field name.</param>
+        /// <param name="value">Header field value.</param>
+        [System.Obsolete("AddDefaultHeader is deprecated, please use Configuration.AddDefaultHeader instead.")]
+        public void AddDefaultHeader(string key, string value)
+        {
+            this.Configuration.AddDefaultHeader(key, value);
+        }
+
+        /// <summary>
+        /// Get profile by id Retrieves a profile by id If current user is a publisher protected profile is returned. If current user is an influencer public profile is returned. 
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="id">id of profile</param>
+        /// <returns>ProfilePublicView</returns>
+        public ProfilePublicView ProfileGetById (string id)
+        {
+             ApiResponse<ProfilePublicView> localVarResponse = ProfileGetByIdWithHttpInfo(id);
+             return localVarResponse.Data;
+        }
+
         /// <summary>
         /// Get profile by id Retrieves a profile by id If current user is a publisher protected profile is returned. If current user is an influencer public profile is returned. 
         /// </summary>
@@ -908,6 +1021,47 @@ namespace Raldavio.API.ProxyClient.Api
              ApiResponse<ProfileView> localVarResponse = await ProfileGetSelfAsyncWithHttpInfo();
              return localVarResponse.Data;
 
+        }
+
+        /// <summary>
+        /// Get user&#39;s profile profile of current user Get public profile of current user 
+        /// </summary>
+        /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>Task of ApiResponse (ProfileView)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<ProfileView>> ProfileGetSelfAsyncWithHttpInfo ()
+        {
+            var path = "profile/me";
+            var pathParams = new Dictionary<String, String>();
+            var queryParams = new List<KeyValuePair<String, String>>();
+            var headerParams = new Dictionary<String, String>(Configuration.DefaultHeader);
+            var formParams = new Dictionary<String, String>();
+            var fileParams = new Dictionary<String, FileParameter>();
+            object postBody = null;
+
+            string[] httpContentTypes = new string[] {};
+            string contentType = Configuration.ApiClient.SelectHeaderContentType(httpContentTypes);
+
+            string[] httpHeaderAccepts = new string[] { "application/json", "text/json" };
+            string httpHeaderAccept = Configuration.ApiClient.SelectHeaderAccept(httpHeaderAccepts);
+            if (httpHeaderAccept != null)
+                headerParams.Add("Accept", httpHeaderAccept);
+
+            // make the HTTP request
+            IRestResponse response = (IRestResponse) await Configuration.ApiClient.CallApiAsync(path,
+                Method.GET, queryParams, postBody, headerParams, formParams, fileParams,
+                pathParams, contentType);
+
+            int statusCode = (int) response.StatusCode;
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ProfileGetSelf", response);
+                if (exception != null) throw exception;
+            }
+
+            return new ApiResponse<ProfileView>(statusCode,
+                response.Headers.ToDictionary(x => x.Name, x => string.Join(",", x.Value)),
+                (ProfileView) Configuration.ApiClient.Deserialize(response, typeof(ProfileView)));
         }
 
     }
