@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Raldavio.API.ProxyClient.Api;
 using Raldavio.API.ProxyClient.Client;
 using Raldavio.API.ProxyClient.Model;
@@ -42,6 +43,18 @@ namespace App
 
             var sent = contact.ContactCreate(new ContactRequest { Subject = "Hello", Message = "Sent by the App", Email = email, FirstName = "Ada", LastName = "Lane" });
             Console.WriteLine("[001] contact message " + sent.Result.Id + ": " + sent.Result.Subject);
+
+            var posts = new PostsApi(configuration);
+            var created = posts.PostsCreate(new PostCreateRequest
+            {
+                PictureUrls = new List<string> { "http://127.0.0.1/lamp.png" }, PostUrl = "http://127.0.0.1/lamp", Price = 19.5f,
+                CompareAt = "25", ProductName = "Desk lamp", Department = new PostDepartmentModel { Id = "home", Name = "Home" }
+            });
+            Console.WriteLine("[001] created post " + created.Result.Id + ": " + created.Result.ProductName + " at " + created.Result.Price);
+            var listed = posts.PostsGet(limit: 5, sortBy: "createdAt_desc", userIds: me.Id);
+            Console.WriteLine("[001] listed " + listed.Count + " post(s) of " + me.Username + ", newest " + listed[0].ProductName);
+            Console.WriteLine("[001] favorite post " + listed[0].Id + ": " + posts.PostsFavorite(listed[0].Id).Result
+                + ", favorites count " + profiles.ProfileGetFavoritesCount(me.Id));
         }
     }
 }

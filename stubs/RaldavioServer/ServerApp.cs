@@ -41,6 +41,7 @@ namespace RaldavioServer
             var store = new Store();
             ContactEndpoints.Map(app, store);
             ProfileEndpoints.Map(app, store);
+            PostsEndpoints.Map(app, store);
             var server = new ServerApp(app, store);
             await app.StartAsync();
             server.BaseUrl = app.Urls.First().TrimEnd('/') + "/";
