@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Raldavio.API.ProxyClient.Api;
 using Raldavio.API.ProxyClient.Client;
 using Raldavio.API.ProxyClient.Model;
-using RaldavioServer;
 using Xunit;
 
 namespace Program.Tests.Raldavio
@@ -97,11 +96,8 @@ namespace Program.Tests.Raldavio
             var user = _fx.NewUser();
             var a = _fx.NewUser();
             var b = _fx.NewUser();
-            lock (_fx.Server.Store)
-            {
-                _fx.Server.Store.Posts.Add(new Post { Id = "p-" + user.Name, UserId = user.Id });
-                _fx.Server.Store.Posts.Add(new Post { Id = "q-" + user.Name, UserId = a.Id, Favorites = { user.Id } });
-            }
+            new PostsApi(user.Config).PostsCreate(new PostCreateRequest { PictureUrls = new List<string> { "p" }, PostUrl = "u" });
+            new PostsApi(user.Config).PostsFavorite(new PostsApi(a.Config).PostsCreate(new PostCreateRequest { PictureUrls = new List<string> { "q" }, PostUrl = "v" }).Result.Id);
             _fx.Server.Store.Follow(user.Id, a.Id);
             _fx.Server.Store.Follow(user.Id, b.Id);
             Assert.Equal((1, 1, 2, 0), (user.Profiles.ProfileGetPostsCount(user.Id), user.Profiles.ProfileGetFavoritesCount(user.Id),
