@@ -51,7 +51,7 @@ namespace IxdaZa.Socialize {
 				// The field value arrives as a local reference. TransferLocalRef lets GetString
 				// release it after copying the text, so repeated reads do not pile up local
 				// references.
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("apiDomain.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("apiDomain.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The managed string is copied into a new Java string. Storing it in the field
@@ -74,7 +74,7 @@ namespace IxdaZa.Socialize {
 		[global::Android.Runtime.Register ("apiMethod")]
 		protected string ApiMethod {
 			get {
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("apiMethod.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("apiMethod.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -92,7 +92,7 @@ namespace IxdaZa.Socialize {
 		[global::Android.Runtime.Register ("format")]
 		protected string Format {
 			get {
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("format.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("format.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -111,7 +111,7 @@ namespace IxdaZa.Socialize {
 		[global::Android.Runtime.Register ("hostOverride")]
 		protected string HostOverride {
 			get {
-				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("hostOverride.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("hostOverride.Ljava/lang/String;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -516,7 +516,7 @@ namespace IxdaZa.Socialize {
 			get {
 						try {
 							var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getHttpMethod.()Ljava/lang/String;", this, null);
-							return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						} finally {
 						}
 					}
@@ -578,7 +578,7 @@ namespace IxdaZa.Socialize {
 							var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getLogger.()Lcom/lanribex/socialize/GSLogger;", this, null);
 							// The returned reference is owned by the new or existing wrapper, and
 							// GetObject handles the release.
-							return global::Java.Lang.Object.GetObject<GSLogger> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							return global::Java.Lang.Object.GetObject<GSLogger> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						} finally {
 						}
 					}
@@ -635,7 +635,7 @@ namespace IxdaZa.Socialize {
 			get {
 						try {
 							var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMethod.()Ljava/lang/String;", this, null);
-							return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						} finally {
 						}
 					}
@@ -691,7 +691,7 @@ namespace IxdaZa.Socialize {
 			get {
 						try {
 							var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getParams.()Lcom/lanribex/socialize/GSObject;", this, null);
-							return global::Java.Lang.Object.GetObject<GSObject> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+							return global::Java.Lang.Object.GetObject<GSObject> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						} finally {
 						}
 					}
@@ -722,7 +722,7 @@ namespace IxdaZa.Socialize {
 				// The result comes back as a local reference, which GetString copies and then
 				// releases.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("UrlEncode.(Ljava/lang/String;)Ljava/lang/String;", __args);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -735,7 +735,7 @@ namespace IxdaZa.Socialize {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((@params == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @params).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("buildQS.(Lcom/lanribex/socialize/GSObject;)Ljava/lang/String;", __args);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -844,7 +844,7 @@ namespace IxdaZa.Socialize {
 		{
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("send.()Lcom/lanribex/socialize/GSResponse;", this, null);
-				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -943,7 +943,7 @@ namespace IxdaZa.Socialize {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (timeoutMS);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("send.(I)Lcom/lanribex/socialize/GSResponse;", this, __args);
-				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -1003,7 +1003,7 @@ namespace IxdaZa.Socialize {
 				__args [8] = new global::Java.Interop.JniArgumentValue (timeoutMS);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("sendRequest.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/String;Ljava/lang/String;ZZI)Lcom/lanribex/socialize/GSResponse;", this, __args);
 				// The response reference is handed to the wrapper, which releases it.
-				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<GSResponse> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_httpMethod);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_domain);
@@ -1346,7 +1346,7 @@ namespace IxdaZa.Socialize {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_key);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("urlEncodedParam.(Ljava/lang/String;)Ljava/lang/String;", this, __args);
-				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_key);
 			}

@@ -74,13 +74,13 @@ namespace IxdaZa.Socialize.Android
 		}
 
 		[global::Android.Runtime.Register ("logger")]
-		public global::IxdaZa.Socialize.Android.GSLogger Logger {
+		public global::IxdaZa.Socialize.GSLogger Logger {
 			get {
 				// The signature names com/lanribex/socialize/GSLogger, not the android subpackage,
 				// even though the managed type lives in IxdaZa.Socialize.Android.
 				const string __id = "logger.Lcom/lanribex/socialize/GSLogger;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
-				return global::Java.Lang.Object.GetObject<IxdaZa.Socialize.Android.GSLogger> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<IxdaZa.Socialize.GSLogger> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
 				const string __id = "logger.Lcom/lanribex/socialize/GSLogger;";
 				var native_value = JNIEnv.ToLocalJniHandle (value);
@@ -131,11 +131,11 @@ namespace IxdaZa.Socialize.Android
 		}
 
 		[global::Android.Runtime.Register ("responseListener")]
-		protected global::IxdaZa.Socialize.Android.IGSResponseListener ResponseListener {
+		protected global::IxdaZa.Socialize.IGSResponseListener ResponseListener {
 			get {
 				const string __id = "responseListener.Lcom/lanribex/socialize/GSResponseListener;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
-				return global::Java.Lang.Object.GetObject<IxdaZa.Socialize.Android.IGSResponseListener> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<IxdaZa.Socialize.IGSResponseListener> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			} set {
 				const string __id = "responseListener.Lcom/lanribex/socialize/GSResponseListener;";
 				var native_value = JNIEnv.ToLocalJniHandle (value);
@@ -221,7 +221,7 @@ namespace IxdaZa.Socialize.Android
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.socialize.android']/class[@name='GSLoginRequest']/constructor[@name='GSLoginRequest' and count(parameter)=6 and parameter[1][@type='com.lanribex.socialize.android.GSLoginRequest.LoginRequestType'] and parameter[2][@type='android.app.Activity'] and parameter[3][@type='com.lanribex.socialize.GSObject'] and parameter[4][@type='com.lanribex.socialize.GSResponseListener'] and parameter[5][@type='java.lang.Boolean'] and parameter[6][@type='java.lang.Object']]"
 		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/socialize/android/GSLoginRequest$LoginRequestType;Landroid/app/Activity;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Boolean;Ljava/lang/Object;)V", "")]
-		protected unsafe GSLoginRequest (global::IxdaZa.Socialize.Android.GSLoginRequest.LoginRequestType type, global::Android.App.Activity activity, global::IxdaZa.Socialize.Android.GSObject @params, global::IxdaZa.Socialize.Android.IGSResponseListener responseListener, global::Java.Lang.Boolean silent, global::Java.Lang.Object context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe GSLoginRequest (global::IxdaZa.Socialize.Android.GSLoginRequest.LoginRequestType type, global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params, global::IxdaZa.Socialize.IGSResponseListener responseListener, global::Java.Lang.Boolean silent, global::Java.Lang.Object context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the object is already bound, as when Java constructed a
 			// managed subclass, so creating another Java instance would duplicate it.
@@ -250,7 +250,7 @@ namespace IxdaZa.Socialize.Android
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.lanribex.socialize.android']/class[@name='GSLoginRequest']/constructor[@name='GSLoginRequest' and count(parameter)=5 and parameter[1][@type='com.lanribex.socialize.android.GSLoginRequest.LoginRequestType'] and parameter[2][@type='android.app.Activity'] and parameter[3][@type='com.lanribex.socialize.GSObject'] and parameter[4][@type='com.lanribex.socialize.GSResponseListener'] and parameter[5][@type='java.lang.Object']]"
 		[global::Android.Runtime.Register (".ctor", "(Lcom/lanribex/socialize/android/GSLoginRequest$LoginRequestType;Landroid/app/Activity;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)V", "")]
-		protected unsafe GSLoginRequest (global::IxdaZa.Socialize.Android.GSLoginRequest.LoginRequestType type, global::Android.App.Activity activity, global::IxdaZa.Socialize.Android.GSObject @params, global::IxdaZa.Socialize.Android.IGSResponseListener responseListener, global::Java.Lang.Object context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe GSLoginRequest (global::IxdaZa.Socialize.Android.GSLoginRequest.LoginRequestType type, global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params, global::IxdaZa.Socialize.IGSResponseListener responseListener, global::Java.Lang.Object context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same guard as the six-argument constructor; this overload leaves out the silent
 			// flag.

@@ -7,14 +7,6 @@ using Java.Lang;
 
 namespace IxdaZa.Socialize.Android
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.socialize.android']/interface[@name='GSPermissionResultHandler']"
-	[global::Android.Runtime.Register ("com/lanribex/socialize/android/GSPermissionResultHandler", "", "IxdaZa.Socialize.Android.IGSPermissionResultHandlerInvoker")]
-	internal interface IGSPermissionResultHandler : IJavaObject
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android']/interface[@name='GSPermissionResultHandler']/method[@name='onResult' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='java.lang.Exception'] and parameter[3][@type='java.util.List&lt;java.lang.String&gt;']]"
-		[global::Android.Runtime.Register ("onResult", "(ZLjava/lang/Exception;Ljava/util/List;)V", "GetOnResult_ZLjava_lang_Exception_Ljava_util_List_Handler:IxdaZa.Socialize.Android.IGSPermissionResultHandlerInvoker, IxdaZa.Droid")]
-		void OnResult (bool granted, global::Java.Lang.Exception exception, global::System.Collections.Generic.IList<string> declinedPermissions);
-	}
 
 	/// <summary>
 	/// Wraps a Java object that implements the interface but has no managed peer of its own.
@@ -131,7 +123,7 @@ namespace IxdaZa.Socialize.Android
 			IntPtr native_declinedPermissions = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (declinedPermissions);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (granted);
-			__args [1] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [1] = new JValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 			__args [2] = new JValue (native_declinedPermissions);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onResult_ZLjava_lang_Exception_Ljava_util_List_, __args);
 			// No try/finally here, so if the call throws, this local reference is not released.

@@ -267,7 +267,7 @@ namespace IxdaZa.Socialize.Android
         /// called. If the Java side never calls it, the task never finishes. The GSLoginRequest
         /// returned by AddConnection is discarded, and the context argument is always null.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> AddConnectionAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.Android.GSObject @params)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> AddConnectionAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params)
         {
             // The completion source is given to the listener adapter, which completes it from the
             // Java callback thread.
@@ -301,7 +301,7 @@ namespace IxdaZa.Socialize.Android
         /// Task form of the four-argument Login. The explicit cast of null to Java.Lang.Object
         /// selects the overload without the silent flag.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.Android.GSObject @params)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             Login(activity, @params, new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
@@ -311,7 +311,7 @@ namespace IxdaZa.Socialize.Android
         /// Same as the previous overload, but passes silent through to the five-argument Java
         /// login.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.Android.GSObject @params, bool silent)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params, bool silent)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             Login(activity, @params, new GSRespnseActionListener(tcs), silent, null);
@@ -320,7 +320,7 @@ namespace IxdaZa.Socialize.Android
         /// <summary>
         /// Task form of RemoveConnection. Completes only when the response listener is called.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> RemoveConnectionAsync(global::IxdaZa.Socialize.Android.GSObject @params)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> RemoveConnectionAsync(global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             RemoveConnection(@params, new GSRespnseActionListener(tcs), null);
@@ -350,7 +350,7 @@ namespace IxdaZa.Socialize.Android
         /// The casts to IGSResponseListener and Java.Lang.Object pick the Java overload that takes
         /// a listener, a context and a timeout, with the context always null.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.Android.GSObject @params, int timeoutMS)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             SendRequest(method, @params, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
@@ -360,7 +360,7 @@ namespace IxdaZa.Socialize.Android
         /// Uses the Java overload with no HTTPS flag and no timeout, so the Java-side defaults
         /// apply.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.Android.GSObject @params)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             SendRequest(method, @params, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
@@ -370,7 +370,7 @@ namespace IxdaZa.Socialize.Android
         /// Explicit HTTPS flag and timeout, in the Java argument order: method, params, https,
         /// listener, context, timeout.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.Android.GSObject @params, bool useHTTPS, int timeoutMS)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
@@ -379,7 +379,7 @@ namespace IxdaZa.Socialize.Android
         /// <summary>
         /// Explicit HTTPS flag, default timeout.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.Android.GSObject @params, bool useHTTPS)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
@@ -390,7 +390,7 @@ namespace IxdaZa.Socialize.Android
         /// given to the user-info listener. context is passed through to the listener unchanged and
         /// may be null.
         /// </summary>
-        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.Android.GSResponse> InitSession(global::IxdaZa.Socialize.Android.GSSession session, string provider, global::Java.Lang.Object? context = null)
+        public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> InitSession(global::IxdaZa.Socialize.Android.GSSession session, string provider, global::Java.Lang.Object? context = null)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
             SetSession(session, provider, new GSRespnseActionListener(tcs), context);
@@ -636,7 +636,7 @@ namespace IxdaZa.Socialize.Android
         /// <summary>
         /// Protected getter for the configuration the Java side loaded.
         /// </summary>
-        protected virtual unsafe global::IxdaZa.Socialize.Android.GSObject Config {
+        protected virtual unsafe global::IxdaZa.Socialize.GSObject Config {
             [global::Android.Runtime.RegisterAttribute("getConfig", "()Lcom/lanribex/socialize/GSObject;", "GetGetConfigHandler")]
             get {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("getConfig.()Lcom/lanribex/socialize/GSObject;", this, null);
@@ -901,7 +901,7 @@ namespace IxdaZa.Socialize.Android
         /// GSLoginRequest. The argument order below must follow it.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("addConnection", "(Landroid/app/Activity;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)Lcom/lanribex/socialize/android/GSLoginRequest;", "GetAddConnection_Landroid_app_Activity_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest AddConnection(global::Android.App.Activity? activity, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context)
+        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest AddConnection(global::Android.App.Activity? activity, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[4];
             __args[0] = new global::Java.Interop.JniArgumentValue(activity == null ? global::System.IntPtr.Zero : activity.Handle);
@@ -1386,7 +1386,7 @@ namespace IxdaZa.Socialize.Android
         /// Login with an explicit silent flag. The Java signature puts Z before the Object context.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("login", "(Landroid/app/Activity;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;ZLjava/lang/Object;)Lcom/lanribex/socialize/android/GSLoginRequest;", "GetLogin_Landroid_app_Activity_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_ZLjava_lang_Object_Handler")]
-        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest Login(global::Android.App.Activity? activity, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, bool silent, global::Java.Lang.Object? context)
+        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest Login(global::Android.App.Activity? activity, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, bool silent, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[5];
             __args[0] = new global::Java.Interop.JniArgumentValue(activity == null ? global::System.IntPtr.Zero : activity.Handle);
@@ -1416,7 +1416,7 @@ namespace IxdaZa.Socialize.Android
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.Login(activity, @params, listener, context));
         }
         [global::Android.Runtime.RegisterAttribute("login", "(Landroid/app/Activity;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)Lcom/lanribex/socialize/android/GSLoginRequest;", "GetLogin_Landroid_app_Activity_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest Login(global::Android.App.Activity? activity, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context)
+        public virtual unsafe global::IxdaZa.Socialize.Android.GSLoginRequest Login(global::Android.App.Activity? activity, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[4];
             __args[0] = new global::Java.Interop.JniArgumentValue(activity == null ? global::System.IntPtr.Zero : activity.Handle);
@@ -1462,7 +1462,7 @@ namespace IxdaZa.Socialize.Android
             __this.NotifyResponse(listener, method, response, context);
         }
         [global::Android.Runtime.RegisterAttribute("notifyResponse", "(Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/String;Lcom/lanribex/socialize/GSResponse;Ljava/lang/Object;)V", "GetNotifyResponse_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_String_Lcom_lanribex_socialize_GSResponse_Ljava_lang_Object_Handler")]
-        protected virtual unsafe void NotifyResponse(global::IxdaZa.Socialize.Android.IGSResponseListener listener, string method, global::IxdaZa.Socialize.Android.GSResponse response, global::Java.Lang.Object? context)
+        protected virtual unsafe void NotifyResponse(global::IxdaZa.Socialize.IGSResponseListener listener, string method, global::IxdaZa.Socialize.GSResponse response, global::Java.Lang.Object? context)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1514,7 +1514,7 @@ namespace IxdaZa.Socialize.Android
             __this.RemoveConnection(@params, listener, context);
         }
         [global::Android.Runtime.RegisterAttribute("removeConnection", "(Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)V", "GetRemoveConnection_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe void RemoveConnection(global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context)
+        public virtual unsafe void RemoveConnection(global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
             __args[0] = new global::Java.Interop.JniArgumentValue(@params == null ? global::System.IntPtr.Zero : @params.Handle);
@@ -1580,7 +1580,7 @@ namespace IxdaZa.Socialize.Android
             __this.ReportError(apiCall, res);
         }
         [global::Android.Runtime.RegisterAttribute("reportError", "(Ljava/lang/String;Lcom/lanribex/socialize/GSResponse;)V", "GetReportError_Ljava_lang_String_Lcom_lanribex_socialize_GSResponse_Handler")]
-        protected virtual unsafe void ReportError(string? apiCall, global::IxdaZa.Socialize.Android.GSResponse? res)
+        protected virtual unsafe void ReportError(string? apiCall, global::IxdaZa.Socialize.GSResponse? res)
         {
             nint native_apiCall = global::Android.Runtime.JNIEnv.NewString(apiCall);
             try {
@@ -1696,7 +1696,7 @@ namespace IxdaZa.Socialize.Android
             __this.RequestPermissionsIfNeeded(method, @params, callback);
         }
         [global::Android.Runtime.RegisterAttribute("requestPermissionsIfNeeded", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/android/GSPermissionResultHandler;)V", "GetRequestPermissionsIfNeeded_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_android_GSPermissionResultHandler_Handler")]
-        protected virtual unsafe void RequestPermissionsIfNeeded(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSPermissionResultHandler? callback)
+        protected virtual unsafe void RequestPermissionsIfNeeded(string? method, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.Android.IGSPermissionResultHandler? callback)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1765,7 +1765,7 @@ namespace IxdaZa.Socialize.Android
             __this.SendRequest(method, @params, useHTTPS, listener, context);
         }
         [global::Android.Runtime.RegisterAttribute("sendRequest", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;ZLcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)V", "GetSendRequest_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_ZLcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, bool useHTTPS, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context)
+        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.GSObject? @params, bool useHTTPS, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1798,7 +1798,7 @@ namespace IxdaZa.Socialize.Android
             __this.SendRequest(method, @params, useHTTPS, listener, context, timeoutMS);
         }
         [global::Android.Runtime.RegisterAttribute("sendRequest", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;ZLcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;I)V", "GetSendRequest_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_ZLcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_IHandler")]
-        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, bool useHTTPS, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context, int timeoutMS)
+        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.GSObject? @params, bool useHTTPS, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context, int timeoutMS)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1837,7 +1837,7 @@ namespace IxdaZa.Socialize.Android
             __this.SendRequest(method, @params, useHTTPS, timeoutMS, listener, context, trace, forceHttpGet);
         }
         [global::Android.Runtime.RegisterAttribute("sendRequest", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;ZILcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;Lcom/lanribex/socialize/GSLogger;Z)V", "GetSendRequest_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_ZILcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Lcom_lanribex_socialize_GSLogger_ZHandler")]
-        protected virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, bool useHTTPS, int timeoutMS, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context, global::IxdaZa.Socialize.Android.GSLogger? trace, bool forceHttpGet)
+        protected virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.GSObject? @params, bool useHTTPS, int timeoutMS, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context, global::IxdaZa.Socialize.GSLogger? trace, bool forceHttpGet)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1873,7 +1873,7 @@ namespace IxdaZa.Socialize.Android
             __this.SendRequest(method, @params, listener, context);
         }
         [global::Android.Runtime.RegisterAttribute("sendRequest", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)V", "GetSendRequest_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context)
+        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -1905,7 +1905,7 @@ namespace IxdaZa.Socialize.Android
             __this.SendRequest(method, @params, listener, context, timeoutMS);
         }
         [global::Android.Runtime.RegisterAttribute("sendRequest", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;I)V", "GetSendRequest_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_IHandler")]
-        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.IGSResponseListener? listener, global::Java.Lang.Object? context, int timeoutMS)
+        public virtual unsafe void SendRequest(string? method, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.IGSResponseListener? listener, global::Java.Lang.Object? context, int timeoutMS)
         {
             nint native_method = global::Android.Runtime.JNIEnv.NewString(method);
             try {
@@ -2017,7 +2017,7 @@ namespace IxdaZa.Socialize.Android
             __this.SetSession(session, loginProvider, userInfoListener, context);
         }
         [global::Android.Runtime.RegisterAttribute("setSession", "(Lcom/lanribex/socialize/android/GSSession;Ljava/lang/String;Lcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;)V", "GetSetSession_Lcom_lanribex_socialize_android_GSSession_Ljava_lang_String_Lcom_lanribex_socialize_GSResponseListener_Ljava_lang_Object_Handler")]
-        protected virtual unsafe void SetSession(global::IxdaZa.Socialize.Android.GSSession? session, string? loginProvider, global::IxdaZa.Socialize.Android.IGSResponseListener? userInfoListener, global::Java.Lang.Object? context)
+        protected virtual unsafe void SetSession(global::IxdaZa.Socialize.Android.GSSession? session, string? loginProvider, global::IxdaZa.Socialize.IGSResponseListener? userInfoListener, global::Java.Lang.Object? context)
         {
             nint native_loginProvider = global::Android.Runtime.JNIEnv.NewString(loginProvider);
             try {
@@ -2048,7 +2048,7 @@ namespace IxdaZa.Socialize.Android
             __this.ShowAddConnectionsUI(@params, uiListener, context);
         }
         [global::Android.Runtime.RegisterAttribute("showAddConnectionsUI", "(Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/android/event/GSConnectUIListener;Ljava/lang/Object;)V", "GetShowAddConnectionsUI_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_android_event_GSConnectUIListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe void ShowAddConnectionsUI(global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSConnectUIListener? uiListener, global::Java.Lang.Object? context)
+        public virtual unsafe void ShowAddConnectionsUI(global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSConnectUIListener? uiListener, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
             __args[0] = new global::Java.Interop.JniArgumentValue(@params == null ? global::System.IntPtr.Zero : @params.Handle);
@@ -2073,7 +2073,7 @@ namespace IxdaZa.Socialize.Android
             __this.ShowLoginUI(@params, uiListener, context);
         }
         [global::Android.Runtime.RegisterAttribute("showLoginUI", "(Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/android/event/GSLoginUIListener;Ljava/lang/Object;)V", "GetShowLoginUI_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_android_event_GSLoginUIListener_Ljava_lang_Object_Handler")]
-        public virtual unsafe void ShowLoginUI(global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSLoginUIListener? uiListener, global::Java.Lang.Object? context)
+        public virtual unsafe void ShowLoginUI(global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSLoginUIListener? uiListener, global::Java.Lang.Object? context)
         {
             global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
             __args[0] = new global::Java.Interop.JniArgumentValue(@params == null ? global::System.IntPtr.Zero : @params.Handle);
@@ -2099,7 +2099,7 @@ namespace IxdaZa.Socialize.Android
             __this.ShowPluginDialog(pluginName, @params, pluginListener, dialogListener);
         }
         [global::Android.Runtime.RegisterAttribute("showPluginDialog", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Lcom/lanribex/socialize/android/event/GSPluginListener;Lcom/lanribex/socialize/android/event/GSDialogListener;)V", "GetShowPluginDialog_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Lcom_lanribex_socialize_android_event_GSPluginListener_Lcom_lanribex_socialize_android_event_GSDialogListener_Handler")]
-        public virtual unsafe void ShowPluginDialog(string? pluginName, global::IxdaZa.Socialize.Android.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSPluginListener? pluginListener, global::IxdaZa.Socialize.Android.Events.IGSDialogListener? dialogListener)
+        public virtual unsafe void ShowPluginDialog(string? pluginName, global::IxdaZa.Socialize.GSObject? @params, global::IxdaZa.Socialize.Android.Events.IGSPluginListener? pluginListener, global::IxdaZa.Socialize.Android.Events.IGSDialogListener? dialogListener)
         {
             nint native_pluginName = global::Android.Runtime.JNIEnv.NewString(pluginName);
             try {

@@ -32,7 +32,7 @@ namespace IxdaZa.Socialize.Android.Events
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSWebBridgeListener']/method[@name='onPluginEvent' and count(parameter)=3 and parameter[1][@type='android.webkit.WebView'] and parameter[2][@type='com.lanribex.socialize.GSObject'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("onPluginEvent", "(Landroid/webkit/WebView;Lcom/lanribex/socialize/GSObject;Ljava/lang/String;)V", "GetOnPluginEvent_Landroid_webkit_WebView_Lcom_lanribex_socialize_GSObject_Ljava_lang_String_Handler")]
-		public override unsafe void OnPluginEvent (global::Android.Webkit.WebView webView, global::IxdaZa.Socialize.Android.GSObject @event, string containerId)
+		public override unsafe void OnPluginEvent (global::Android.Webkit.WebView webView, global::IxdaZa.Socialize.GSObject @event, string containerId)
 		{
 			// The container id becomes a native string local reference. The finally block frees it
 			// even when the native call throws, so the reference does not outlive this call. A
@@ -142,7 +142,7 @@ namespace IxdaZa.Socialize.Android.Events
 			// arrives as null.
 			global::IxdaZa.Socialize.Android.Events.IGSSocializeEventListener __this = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.Android.Events.IGSSocializeEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? provider = JNIEnv.GetString (native_provider, JniHandleOwnership.DoNotTransfer);
-			global::IxdaZa.Socialize.Android.GSObject? user = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.Android.GSObject> (native_user, JniHandleOwnership.DoNotTransfer);
+			global::IxdaZa.Socialize.GSObject? user = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.GSObject> (native_user, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? context = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_context, JniHandleOwnership.DoNotTransfer);
 			__this.OnConnectionAdded (provider, user, context);
 		}
@@ -150,7 +150,7 @@ namespace IxdaZa.Socialize.Android.Events
 
 		IntPtr id_onConnectionAdded_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSSocializeEventListener']/method[@name='onConnectionAdded' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.lanribex.socialize.GSObject'] and parameter[3][@type='java.lang.Object']]"
-		public unsafe void OnConnectionAdded (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context)
+		public unsafe void OnConnectionAdded (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context)
 		{
 			// The method ID is looked up once per invoker instance against that instance's own
 			// class, then reused. Zero means it has not been looked up yet.
@@ -216,7 +216,7 @@ namespace IxdaZa.Socialize.Android.Events
 		{
 			global::IxdaZa.Socialize.Android.Events.IGSSocializeEventListener __this = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.Android.Events.IGSSocializeEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? provider = JNIEnv.GetString (native_provider, JniHandleOwnership.DoNotTransfer);
-			global::IxdaZa.Socialize.Android.GSObject? user = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.Android.GSObject> (native_user, JniHandleOwnership.DoNotTransfer);
+			global::IxdaZa.Socialize.GSObject? user = global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.GSObject> (native_user, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object? context = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_context, JniHandleOwnership.DoNotTransfer);
 			__this.OnLogin (provider, user, context);
 		}
@@ -224,7 +224,7 @@ namespace IxdaZa.Socialize.Android.Events
 
 		IntPtr id_onLogin_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSSocializeEventListener']/method[@name='onLogin' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.lanribex.socialize.GSObject'] and parameter[3][@type='java.lang.Object']]"
-		public unsafe void OnLogin (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context)
+		public unsafe void OnLogin (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context)
 		{
 			if (id_onLogin_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_ == IntPtr.Zero)
 				id_onLogin_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onLogin", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V");
@@ -278,7 +278,7 @@ namespace IxdaZa.Socialize.Android.Events
 		/// This only holds the values the native callback delivered. Any of them may be null if the
 		/// native side sent null.
 		/// </summary>
-		public SocializeConnectionAddedEventArgs (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context) : base ()
+		public SocializeConnectionAddedEventArgs (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context) : base ()
 		{
 			this.provider = provider;
 			this.user = user;
@@ -290,8 +290,8 @@ namespace IxdaZa.Socialize.Android.Events
 			get { return provider; }
 		}
 
-		global::IxdaZa.Socialize.Android.GSObject user;
-		public global::IxdaZa.Socialize.Android.GSObject User {
+		global::IxdaZa.Socialize.GSObject user;
+		public global::IxdaZa.Socialize.GSObject User {
 			get { return user; }
 		}
 
@@ -324,7 +324,7 @@ namespace IxdaZa.Socialize.Android.Events
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.lanribex.socialize.android.event']/class[@name='SocializeLoginEventArgs']"
 	public class SocializeLoginEventArgs : global::System.EventArgs {
 
-		public SocializeLoginEventArgs (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context) : base ()
+		public SocializeLoginEventArgs (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context) : base ()
 		{
 			this.provider = provider;
 			this.user = user;
@@ -336,8 +336,8 @@ namespace IxdaZa.Socialize.Android.Events
 			get { return provider; }
 		}
 
-		global::IxdaZa.Socialize.Android.GSObject user;
-		public global::IxdaZa.Socialize.Android.GSObject User {
+		global::IxdaZa.Socialize.GSObject user;
+		public global::IxdaZa.Socialize.GSObject User {
 			get { return user; }
 		}
 
@@ -377,7 +377,7 @@ namespace IxdaZa.Socialize.Android.Events
 			this.sender = sender;
 		}
 
-		public void OnConnectionAdded (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context)
+		public void OnConnectionAdded (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context)
 		{
 			// The handler field is copied to a local before the null check. If another thread
 			// clears the field between the check and the call, the event is still raised and no
@@ -395,7 +395,7 @@ namespace IxdaZa.Socialize.Android.Events
 				__h (sender, new SocializeConnectionRemovedEventArgs (provider, context));
 		}
 
-		public void OnLogin (string provider, global::IxdaZa.Socialize.Android.GSObject user, global::Java.Lang.Object context)
+		public void OnLogin (string provider, global::IxdaZa.Socialize.GSObject user, global::Java.Lang.Object context)
 		{
 			var __h = OnLoginHandler;
 			if (__h != null)

@@ -46,7 +46,7 @@ namespace IxdaZa.Socialize.Android.Events {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSAccountsEventListener']"
 	[global::Android.Runtime.Register ("com/lanribex/socialize/android/event/GSAccountsEventListener", "", "IxdaZa.Socialize.Android.Events.IGSAccountsEventListenerInvoker")]
-	public partial interface IGSAccountsEventListener : IJavaObject {
+	public partial interface IGSAccountsEventListener : IJavaObject, IDisposable, IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSAccountsEventListener']/method[@name='onLogin' and count(parameter)=2 and parameter[1][@type='com.lanribex.socialize.GSObject'] and parameter[2][@type='java.lang.Object']]"
 		[global::Android.Runtime.Register ("onLogin", "(Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V", "GetOnLogin_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSAccountsEventListenerInvoker, IxdaZa.Droid")]

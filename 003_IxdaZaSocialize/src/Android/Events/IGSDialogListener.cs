@@ -30,7 +30,7 @@ namespace IxdaZa.Socialize.Android.Events {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSDialogListener']"
 	[global::Android.Runtime.Register ("com/lanribex/socialize/android/event/GSDialogListener", "", "IxdaZa.Socialize.Android.Events.IGSDialogListenerInvoker")]
-	public partial interface IGSDialogListener : IJavaObject {
+	public partial interface IGSDialogListener : IJavaObject, IDisposable, IJavaPeerable {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.lanribex.socialize.android.event']/interface[@name='GSDialogListener']/method[@name='onDismiss' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='com.lanribex.socialize.GSObject']]"
 		[global::Android.Runtime.Register ("onDismiss", "(ZLcom/lanribex/socialize/GSObject;)V", "GetOnDismiss_ZLcom_lanribex_socialize_GSObject_Handler:IxdaZa.Socialize.Android.Events.IGSDialogListenerInvoker, IxdaZa.Droid")]

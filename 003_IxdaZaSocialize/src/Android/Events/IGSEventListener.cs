@@ -14,7 +14,7 @@ namespace IxdaZa.Socialize.Android.Events {
 		/// marshals the call.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("onConnectionAdded", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V", "GetOnConnectionAdded_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSEventListenerInvoker, IxdaZa.Droid")]
-		void OnConnectionAdded (string provider, global::IxdaZa.Socialize.Android.GSObject user, Java.Lang.Object context);
+		void OnConnectionAdded (string provider, global::IxdaZa.Socialize.GSObject user, Java.Lang.Object context);
 
 		/// <summary>
 		/// Only provider and context come across here; no user object is passed when a connection
@@ -28,7 +28,7 @@ namespace IxdaZa.Socialize.Android.Events {
 		/// registers its own handler on its own invoker.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("onLogin", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V", "GetOnLogin_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSEventListenerInvoker, IxdaZa.Droid")]
-		void OnLogin (string provider, global::IxdaZa.Socialize.Android.GSObject user, Java.Lang.Object context);
+		void OnLogin (string provider, global::IxdaZa.Socialize.GSObject user, Java.Lang.Object context);
 
 		/// <summary>
 		/// The single Java Object argument maps to Java.Lang.Object, so any context passed in keeps

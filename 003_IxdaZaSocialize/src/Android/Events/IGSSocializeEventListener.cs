@@ -12,7 +12,7 @@ namespace IxdaZa.Socialize.Android.Events {
 		/// interface without the obsolete mark; each keeps its own invoker.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("onConnectionAdded", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V", "GetOnConnectionAdded_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSSocializeEventListenerInvoker, IxdaZa.Droid")]
-		void OnConnectionAdded (string provider, global::IxdaZa.Socialize.Android.GSObject user, Java.Lang.Object context);
+		void OnConnectionAdded (string provider, global::IxdaZa.Socialize.GSObject user, Java.Lang.Object context);
 
 		/// <summary>
 		/// Java passes no user object on removal, only the provider name and the caller's context.
@@ -25,7 +25,7 @@ namespace IxdaZa.Socialize.Android.Events {
 		/// JNI signature order.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("onLogin", "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V", "GetOnLogin_Ljava_lang_String_Lcom_lanribex_socialize_GSObject_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSSocializeEventListenerInvoker, IxdaZa.Droid")]
-		void OnLogin (string provider, global::IxdaZa.Socialize.Android.GSObject user, Java.Lang.Object context);
+		void OnLogin (string provider, global::IxdaZa.Socialize.GSObject user, Java.Lang.Object context);
 
 		/// <summary>
 		/// Logout carries only the context, with no provider, unlike the other three callbacks.

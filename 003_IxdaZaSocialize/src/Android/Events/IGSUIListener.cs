@@ -19,7 +19,7 @@ namespace IxdaZa.Socialize.Android.Events {
 		/// OnError.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("onError", "(Lcom/lanribex/socialize/GSResponse;Ljava/lang/Object;)V", "GetOnError_Lcom_lanribex_socialize_GSResponse_Ljava_lang_Object_Handler:IxdaZa.Socialize.Android.Events.IGSUIListenerInvoker, IxdaZa.Droid")]
-		void OnError (IxdaZa.Socialize.Android.GSResponse response, Java.Lang.Object context);
+		void OnError (IxdaZa.Socialize.GSResponse response, Java.Lang.Object context);
 
 		/// <summary>
 		/// Load carries only the context object, so a handler learns nothing else about which
