@@ -12,6 +12,7 @@ namespace App
             string url = args.Length > 0 ? args[0]
                 : Environment.GetEnvironmentVariable("RALDAVIO_API_URL") ?? "http://127.0.0.1:5080/";
             RaldavioPart.Run(url);
+            SocializePart.Run();
             return 0;
         }
     }

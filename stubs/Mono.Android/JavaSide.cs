@@ -146,7 +146,8 @@ namespace Android.Runtime
 
 		// ---- the handle table ----
 
-		internal static IntPtr NewObject (string jniClass, object value = null)
+		/// <summary>A new Java object of <paramref name="jniClass"/> (the host's part makes the objects Java would hand in); <paramref name="value"/> for a string, box, array or collection.</summary>
+		public static IntPtr NewObject (string jniClass, object value = null)
 		{
 			lock (gate) {
 				var h = (IntPtr) (++next);
