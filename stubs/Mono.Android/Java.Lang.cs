@@ -1,6 +1,7 @@
 // Part of the host stand-in (stubs/Mono.Android): java.lang peers (Object, Throwable, boxed values, …).
 using System;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -21,11 +22,17 @@ namespace Java.Lang
 				string invoker = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
 				if (string.IsNullOrEmpty (invoker))
 					invoker = type.FullName + "Invoker";
+				invoker = invoker.Replace ('/', '+');
 				make = type.Assembly.GetType (invoker) ?? Type.GetType (invoker)
 					?? throw new InvalidCastException ("No Invoker for " + type.FullName);
 			}
-			return Activator.CreateInstance (make, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-				new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			try {
+				return Activator.CreateInstance (make, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 	}
 

@@ -71,7 +71,7 @@ namespace Android.Runtime
 			int colon = connector.IndexOf (':');
 			if (colon >= 0) {
 				getter = connector.Substring (0, colon);
-				string typeName = connector.Substring (colon + 1).Trim ();
+				string typeName = connector.Substring (colon + 1).Trim ().Replace ('/', '+');
 				owner = Type.GetType (typeName, false) ?? member.DeclaringType.Assembly.GetType (typeName.Split (',') [0].Trim (), true);
 			}
 			var m = owner.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
