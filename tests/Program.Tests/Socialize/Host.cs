@@ -24,8 +24,10 @@ namespace Program.Tests.Socialize
 
         public static JavaCall Last(IntPtr receiver, string name) => On(receiver).Last(c => c.Name == name);
 
+        /// <summary>The last static call of that name whose first argument is <paramref name="firstArg"/> (arrays by content).</summary>
         public static JavaCall Static(string jniClass, string name, object firstArg) =>
-            JavaSide.Calls.Last(c => c.Receiver == IntPtr.Zero && c.Class == jniClass && c.Name == name && Equals(c.Args.FirstOrDefault(), firstArg));
+            JavaSide.Calls.Last(c => c.Receiver == IntPtr.Zero && c.Class == jniClass && c.Name == name
+                && (Equals(c.Args[0], firstArg) || c.Args[0] is Array a && firstArg is Array b && a.Cast<object>().SequenceEqual(b.Cast<object>())));
 
         public static IntPtr New(string jniClass) => JavaSide.NewObject(jniClass);
 
