@@ -74,8 +74,11 @@ namespace Android.Runtime
 				string typeName = connector.Substring (colon + 1).Trim ().Replace ('/', '+');
 				owner = Type.GetType (typeName, false) ?? member.DeclaringType.Assembly.GetType (typeName.Split (',') [0].Trim (), true);
 			}
-			var m = owner.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
-				?? throw new MissingMethodException (owner.FullName, getter);
+			MethodInfo m = null;
+			for (var t = owner; t != null && m == null; t = t.BaseType)
+				m = t.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+			if (m == null)
+				throw new MissingMethodException (owner.FullName, getter);
 			var d = (Delegate) m.Invoke (null, null);
 			var ps = d.Method.GetParameters ();
 			args = args ?? new object [] { null };
