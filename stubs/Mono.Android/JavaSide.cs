@@ -24,7 +24,8 @@ namespace Android.Runtime
 		/// <summary>Argument values: primitives boxed, strings as strings, arrays as copies, other objects as handles (null as null).</summary>
 		public object[] Args { get; }
 		public string Name => Id.Substring (0, Id.IndexOf ('.'));
-		public override string ToString () => Class + "." + Id + "(" + string.Join (", ", Args) + ")";
+		public override string ToString () =>
+			Class + "." + Id + "(" + string.Join (", ", Args.Select (a => a == null ? "null" : a is IntPtr h ? "0x" + h.ToString ("x") : a is string s ? "\"" + s + "\"" : a.ToString ())) + ")";
 	}
 
 	/// <summary>
@@ -304,7 +305,7 @@ namespace Android.Runtime
 			var types = ParameterTypes (signature);
 			var values = new object [types.Count];
 			for (int i = 0; i < types.Count; i++)
-				values [i] = Decode (types [i], args + i);
+				values [i] = args == null ? null : Decode (types [i], args + i);
 			lock (gate)
 				calls.Add (new JavaCall (jniClass, name + "." + signature, receiver, values));
 			string ret = signature.Substring (signature.IndexOf (')') + 1);
