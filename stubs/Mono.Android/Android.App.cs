@@ -59,3 +59,98 @@ namespace Android.App
 		public string DataScheme { get; set; }
 	}
 }
+
+namespace Android.App
+{
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public class Dialog : Java.Lang.Object, Android.Content.IDialogInterface
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Dialog", typeof (Dialog));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public class AlertDialog : Dialog
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/AlertDialog", typeof (AlertDialog));
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public class Builder : Java.Lang.Object
+		{
+			static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/AlertDialog$Builder", typeof (Builder));
+
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
+	public class ProgressDialog : AlertDialog
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/ProgressDialog", typeof (ProgressDialog));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed class PendingIntent : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/PendingIntent", typeof (PendingIntent));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
+	public class Notification : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Notification", typeof (Notification));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/Service", DoNotGenerateAcw = true)]
+	public abstract class Service : Android.Content.ContextWrapper
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Service", typeof (Service));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/Service", DoNotGenerateAcw = true)]
+	internal class ServiceInvoker : Service
+	{
+		public ServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}

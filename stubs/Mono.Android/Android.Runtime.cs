@@ -161,6 +161,16 @@ namespace Android.Runtime
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
+		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) Call (jobject, jmethod, null);
+
+		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => JavaSide.MethodId (jclass, name, sig);
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
+		{
+			var f = JavaSide.Method (jfieldID);
+			return (IntPtr) JavaSide.GetField (IntPtr.Zero, f.Class, f.Name + "." + f.Signature);
+		}
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms);
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Call (jobject, jmethod, parms);
@@ -285,5 +295,65 @@ namespace Android.Runtime
 			value = found ? (V) v : default;
 			return found;
 		}
+	}
+}
+
+namespace Android.Runtime
+{
+	/// <summary>A java.util.Collection peer: a list on the Java side.</summary>
+	[Register ("java/util/Collection", DoNotGenerateAcw = true)]
+	public class JavaCollection<T> : JavaList<T>
+	{
+		public JavaCollection (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (ICollection<T> items) => JavaList<T>.ToLocalJniHandle (items as IList<T> ?? items?.ToList ());
+	}
+
+	/// <summary>A java.util.Set peer: its items live on the Java side.</summary>
+	[Register ("java/util/HashSet", DoNotGenerateAcw = true)]
+	public class JavaSet<T> : JavaCollection<T>
+	{
+		public JavaSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public static new ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<T>.FromJniHandle (handle, transfer);
+
+		public static new IntPtr ToLocalJniHandle (ICollection<T> items) => items is IJavaObject o ? o.Handle
+			: items == null ? IntPtr.Zero : JavaSide.NewObject ("java/util/HashSet", items.Cast<object> ().ToList ());
+	}
+
+	/// <summary>A Java array seen as a list.</summary>
+	public static class JavaArray<T>
+	{
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (T[]) JNIEnv.GetArray (handle, transfer, typeof (T));
+	}
+
+	/// <summary>A java.util.List of untyped items.</summary>
+	public static class JavaList
+	{
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList) JavaList<object>.FromJniHandle (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList items) => items is IJavaObject o ? o.Handle
+			: items == null ? IntPtr.Zero : JavaSide.NewObject ("java/util/ArrayList", items.Cast<object> ().Select (v => v is IJavaObject j ? j.Handle : v).ToList ());
+	}
+
+	/// <summary>A java.util.Map of untyped entries.</summary>
+	public static class JavaDictionary
+	{
+		public static IntPtr ToLocalJniHandle (IDictionary dictionary) => dictionary is IJavaObject o ? o.Handle
+			: dictionary == null ? IntPtr.Zero : JavaSide.NewObject ("java/util/HashMap", JavaSide.CopyMap (dictionary));
+	}
+
+	/// <summary>java.lang.CharSequence handles for managed text.</summary>
+	public static class CharSequence
+	{
+		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
+
+		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
 	}
 }

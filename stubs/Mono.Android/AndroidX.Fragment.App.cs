@@ -41,3 +41,38 @@ namespace AndroidX.Fragment.App
 		}
 	}
 }
+
+namespace AndroidX.Fragment.App
+{
+	[Register ("androidx/fragment/app/ListFragment", DoNotGenerateAcw = true)]
+	public class ListFragment : Fragment
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/ListFragment", typeof (ListFragment));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected ListFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
+	public abstract class FragmentManager : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/FragmentManager", typeof (FragmentManager));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
+	internal class FragmentManagerInvoker : FragmentManager
+	{
+		public FragmentManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+}

@@ -131,6 +131,7 @@ namespace Java.Interop
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, HandleOf (self), parameters);
 			public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (members.Invoke (encodedMember, HandleOf (self), parameters));
 			public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, HandleOf (self), parameters);
+			public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, HandleOf (self), parameters);
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Ref (members.Invoke (encodedMember, HandleOf (self), parameters));
 		}
 
@@ -224,6 +225,32 @@ namespace Java.Interop
 				implementor = null;
 				impl.Dispose ();
 			}
+		}
+	}
+}
+
+namespace Java.Interop
+{
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
+	public sealed class JavaTypeParametersAttribute : Attribute
+	{
+		public JavaTypeParametersAttribute (string [] typeParameters)
+		{
+			TypeParameters = typeParameters;
+		}
+
+		public string [] TypeParameters { get; }
+	}
+}
+
+namespace Java.Interop
+{
+	public static class JavaObjectExtensions
+	{
+		/// <summary>The peer of the same Java object as <typeparamref name="TResult"/>.</summary>
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+		{
+			return instance == null ? null : instance as TResult ?? Java.Lang.Object.GetObject<TResult> (instance.Handle, JniHandleOwnership.DoNotTransfer);
 		}
 	}
 }

@@ -234,3 +234,138 @@ namespace Java.Lang
 		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 }
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract class Number : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Number", typeof (Number));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	internal class NumberInvoker : Number
+	{
+		public NumberInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed class Long : Number
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Long", typeof (Long));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed class Double : Number
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Double", typeof (Double));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed class Float : Number
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Float", typeof (Float));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
+	public sealed class Character : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Character", typeof (Character));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed class Class : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Class", typeof (Class));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Java.Lang.Object, ICharSequence
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
+
+		public String (string value) : base (JavaSide.NewObject ("java/lang/String", value), JniHandleOwnership.TransferLocalRef)
+		{
+		}
+
+		public override string ToString () => (string) JavaSide.ValueOf (Handle);
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
+	public interface IComparable : IJavaObject, IDisposable, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/Comparable", DoNotGenerateAcw = true)]
+	internal sealed class IComparableInvoker : Java.Lang.Object, IComparable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Comparable", typeof (IComparableInvoker));
+
+		public IComparableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public override JniPeerMembers JniPeerMembers => _members;
+	}
+
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public interface ICharSequence : IJavaObject, IDisposable, IJavaPeerable
+	{
+	}
+
+	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
+	internal sealed class ICharSequenceInvoker : Java.Lang.Object, ICharSequence
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/CharSequence", typeof (ICharSequenceInvoker));
+
+		public ICharSequenceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public override JniPeerMembers JniPeerMembers => _members;
+	}
+}

@@ -44,7 +44,7 @@ namespace Com.Pelteno.Sdk.Config
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public AppConfigResponse()
+        public unsafe AppConfigResponse()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
@@ -76,7 +76,7 @@ namespace Com.Pelteno.Sdk.Config
         /// Each read calls Java again and wraps a fresh map. Cache the result rather than reading
         /// this in a loop.
         /// </summary>
-        public virtual IDictionary<string, Java.Lang.Object> ConfigMap
+        public virtual unsafe IDictionary<string, Java.Lang.Object> ConfigMap
         {
             [global::Android.Runtime.Register("getConfigMap", "()Ljava/util/Map;", "GetGetConfigMapHandler")]
             get

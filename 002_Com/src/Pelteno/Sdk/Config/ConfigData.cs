@@ -63,7 +63,7 @@ namespace Com.Pelteno.Sdk.Config
             return JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(config.ConfigMap);
         }
 
-        public virtual IDictionary<string, Java.Lang.Object> ConfigMap
+        public virtual unsafe IDictionary<string, Java.Lang.Object> ConfigMap
         {
             [global::Android.Runtime.Register("getConfigMap", "()Ljava/util/Map;", "GetGetConfigMapHandler")]
             get
@@ -90,7 +90,7 @@ namespace Com.Pelteno.Sdk.Config
         /// An absolute time in milliseconds, which ConfigMapExpired appears to compare against the
         /// time passed in.
         /// </summary>
-        public virtual long ConfigMapExpirationMs
+        public virtual unsafe long ConfigMapExpirationMs
         {
             [global::Android.Runtime.Register("getConfigMapExpirationMs", "()J", "GetGetConfigMapExpirationMsHandler")]
             get
@@ -115,7 +115,7 @@ namespace Com.Pelteno.Sdk.Config
         /// <summary>
         /// A time-to-live length in milliseconds, not an absolute time.
         /// </summary>
-        public virtual long ConfigMapTtlMs
+        public virtual unsafe long ConfigMapTtlMs
         {
             [global::Android.Runtime.Register("getConfigMapTtlMs", "()J", "GetGetConfigMapTtlMsHandler")]
             get

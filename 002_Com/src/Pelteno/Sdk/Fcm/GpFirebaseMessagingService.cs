@@ -48,7 +48,7 @@ namespace Com.Pelteno.Sdk.Fcm
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public GpFirebaseMessagingService()
+        public unsafe GpFirebaseMessagingService()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returns early when the Java peer already exists, which avoids creating a second

@@ -69,7 +69,7 @@ namespace Com.Pelteno.Sdk.Gcm
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public BuildConfig()
+        public unsafe BuildConfig()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips Java allocation when the handle was already set during base construction.

@@ -60,7 +60,7 @@ namespace Com.Pelteno.Sdk.Geofences
         }
 
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public GeofenceResources()
+        public unsafe GeofenceResources()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived managed type may already have created the Java peer during base
@@ -97,7 +97,7 @@ namespace Com.Pelteno.Sdk.Geofences
         /// Returns an Android string resource id as an int. The binding does not check that the id
         /// is valid.
         /// </summary>
-        public virtual int StringResIdPermissionEntryMissing
+        public virtual unsafe int StringResIdPermissionEntryMissing
         {
             [global::Android.Runtime.Register("getStringResIdPermissionEntryMissing", "()I", "GetGetStringResIdPermissionEntryMissingHandler")]
             get
@@ -121,7 +121,7 @@ namespace Com.Pelteno.Sdk.Geofences
             return resources.StringResIdReceiverEntryMissing;
         }
 
-        public virtual int StringResIdReceiverEntryMissing
+        public virtual unsafe int StringResIdReceiverEntryMissing
         {
             [global::Android.Runtime.Register("getStringResIdReceiverEntryMissing", "()I", "GetGetStringResIdReceiverEntryMissingHandler")]
             get
@@ -143,7 +143,7 @@ namespace Com.Pelteno.Sdk.Geofences
             return resources.StringResIdReceiverEntryMissingWithIntentFilter;
         }
 
-        public virtual int StringResIdReceiverEntryMissingWithIntentFilter
+        public virtual unsafe int StringResIdReceiverEntryMissingWithIntentFilter
         {
             [global::Android.Runtime.Register("getStringResIdReceiverEntryMissingWithIntentFilter", "()I", "GetGetStringResIdReceiverEntryMissingWithIntentFilterHandler")]
             get
@@ -165,7 +165,7 @@ namespace Com.Pelteno.Sdk.Geofences
             return resources.StringResIdServiceEntryIntentFilterAction;
         }
 
-        public virtual int StringResIdServiceEntryIntentFilterAction
+        public virtual unsafe int StringResIdServiceEntryIntentFilterAction
         {
             [global::Android.Runtime.Register("getStringResIdServiceEntryIntentFilterAction", "()I", "GetGetStringResIdServiceEntryIntentFilterActionHandler")]
             get
@@ -187,7 +187,7 @@ namespace Com.Pelteno.Sdk.Geofences
             return resources.StringResIdServiceEntryMissing;
         }
 
-        public virtual int StringResIdServiceEntryMissing
+        public virtual unsafe int StringResIdServiceEntryMissing
         {
             [global::Android.Runtime.Register("getStringResIdServiceEntryMissing", "()I", "GetGetStringResIdServiceEntryMissingHandler")]
             get
@@ -209,7 +209,7 @@ namespace Com.Pelteno.Sdk.Geofences
             return resources.StringResIdServiceEntryMissingWithIntentFilter;
         }
 
-        public virtual int StringResIdServiceEntryMissingWithIntentFilter
+        public virtual unsafe int StringResIdServiceEntryMissingWithIntentFilter
         {
             [global::Android.Runtime.Register("getStringResIdServiceEntryMissingWithIntentFilter", "()I", "GetGetStringResIdServiceEntryMissingWithIntentFilterHandler")]
             get
@@ -223,7 +223,7 @@ namespace Com.Pelteno.Sdk.Geofences
         /// yields a null peer.
         /// </summary>
         [global::Android.Runtime.Register("res", "()Lcom/pelteno/sdk/geofences/GeofenceResources;", "")]
-        public static GeofenceResources Res()
+        public static unsafe GeofenceResources Res()
         {
             var reference = _members.StaticMethods.InvokeObjectMethod("res.()Lcom/pelteno/sdk/geofences/GeofenceResources;", null);
             // TransferLocalRef hands the local reference to the peer, which releases it, so the

@@ -134,7 +134,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the host activity's callback interface. When it is not overridden,
 		/// it calls the Java getCallbacks() implementation.
 		/// </summary>
-		protected virtual global::Com.Pelteno.Sdk.UI.ISdkActivityCallback Callbacks {
+		protected virtual unsafe global::Com.Pelteno.Sdk.UI.ISdkActivityCallback Callbacks {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getCallbacks' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getCallbacks", "()Lcom/pelteno/sdk/ui/SdkActivityCallback;", "GetGetCallbacksHandler")]
 			get {
@@ -181,7 +181,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// dialog, as the class summary says. The base version returns whatever the Java
 		/// getCompleteDialogArgs() returns.
 		/// </summary>
-		public virtual global::Android.OS.Bundle CompleteDialogArgs {
+		public virtual unsafe global::Android.OS.Bundle CompleteDialogArgs {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getCompleteDialogArgs' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getCompleteDialogArgs", "()Landroid/os/Bundle;", "GetGetCompleteDialogArgsHandler")]
 			get {
@@ -224,7 +224,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the key this fragment uses for state kept across configuration
 		/// changes. It is protected, so only subclasses can replace it.
 		/// </summary>
-		protected virtual string NonConfigKey {
+		protected virtual unsafe string NonConfigKey {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getNonConfigKey' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getNonConfigKey", "()Ljava/lang/String;", "GetGetNonConfigKeyHandler")]
 			get {
@@ -263,7 +263,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the cancel listener in use. When it is not overridden, the value
 		/// comes from the Java getter.
 		/// </summary>
-		protected virtual global::Android.Content.IDialogInterfaceOnCancelListener OnCancelListener {
+		protected virtual unsafe global::Android.Content.IDialogInterfaceOnCancelListener OnCancelListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getOnCancelListener' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getOnCancelListener", "()Landroid/content/DialogInterface$OnCancelListener;", "GetGetOnCancelListenerHandler")]
 			get {
@@ -300,7 +300,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the click listener in use. When it is not overridden, it is read
 		/// through the Java getter.
 		/// </summary>
-		protected virtual global::Android.Content.IDialogInterfaceOnClickListener OnClickListener {
+		protected virtual unsafe global::Android.Content.IDialogInterfaceOnClickListener OnClickListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getOnClickListener' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getOnClickListener", "()Landroid/content/DialogInterface$OnClickListener;", "GetGetOnClickListenerHandler")]
 			get {
@@ -337,7 +337,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the dismiss listener in use. When it is not overridden, it is read
 		/// through the Java getter.
 		/// </summary>
-		protected virtual global::Android.Content.IDialogInterfaceOnDismissListener OnDismissListener {
+		protected virtual unsafe global::Android.Content.IDialogInterfaceOnDismissListener OnDismissListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getOnDismissListener' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getOnDismissListener", "()Landroid/content/DialogInterface$OnDismissListener;", "GetGetOnDismissListenerHandler")]
 			get {
@@ -374,7 +374,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the show listener in use. When it is not overridden, it is read
 		/// through the Java getter.
 		/// </summary>
-		protected virtual global::Android.Content.IDialogInterfaceOnShowListener OnShowListener {
+		protected virtual unsafe global::Android.Content.IDialogInterfaceOnShowListener OnShowListener {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getOnShowListener' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getOnShowListener", "()Landroid/content/DialogInterface$OnShowListener;", "GetGetOnShowListenerHandler")]
 			get {
@@ -411,7 +411,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// This property returns the fragment that receives this dialog's results as an
 		/// ISdkFragmentCallback. It may be null when the Java getter returns null.
 		/// </summary>
-		protected virtual global::Com.Pelteno.Sdk.UI.ISdkFragmentCallback SdkTargetFragment {
+		protected virtual unsafe global::Com.Pelteno.Sdk.UI.ISdkFragmentCallback SdkTargetFragment {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/method[@name='getSdkTargetFragment' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getSdkTargetFragment", "()Lcom/pelteno/sdk/ui/SdkFragmentCallback;", "GetGetSdkTargetFragmentHandler")]
 			get {

@@ -48,7 +48,7 @@ namespace Com.Pelteno.Sdk.UI {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseListFragment']/constructor[@name='SdkBaseListFragment' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SdkBaseListFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SdkBaseListFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java creates this object first, for example when the fragment manager recreates
 			// it, the managed peer is built with Handle already set. Returning here stops a second

@@ -7,7 +7,7 @@ namespace Com.Pelteno.Sdk.UI
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseRetainFragment']"
 	[global::Android.Runtime.Register ("com/pelteno/sdk/ui/SdkBaseRetainFragment", DoNotGenerateAcw=true)]
 	public class SdkBaseRetainFragment : global::AndroidX.Fragment.App.Fragment, global::Com.Pelteno.Sdk.UI.ISdkFragmentCallback {
-		protected virtual global::Com.Pelteno.Sdk.UI.ISdkActivityCallback Callbacks {
+		protected virtual unsafe global::Com.Pelteno.Sdk.UI.ISdkActivityCallback Callbacks {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseRetainFragment']/method[@name='getCallbacks' and count(parameter)=0]"
 			[Register ("getCallbacks", "()Lcom/pelteno/sdk/ui/SdkActivityCallback;", "GetGetCallbacksHandler")]
 			get {
@@ -27,7 +27,7 @@ namespace Com.Pelteno.Sdk.UI
 		/// This uses the same lookup, virtual dispatch and reference ownership as Callbacks, but
 		/// for the target fragment.
 		/// </summary>
-		protected virtual global::Com.Pelteno.Sdk.UI.ISdkFragmentCallback SdkTargetFragment {
+		protected virtual unsafe global::Com.Pelteno.Sdk.UI.ISdkFragmentCallback SdkTargetFragment {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseRetainFragment']/method[@name='getSdkTargetFragment' and count(parameter)=0]"
 			[Register ("getSdkTargetFragment", "()Lcom/pelteno/sdk/ui/SdkFragmentCallback;", "GetGetSdkTargetFragmentHandler")]
 			get {

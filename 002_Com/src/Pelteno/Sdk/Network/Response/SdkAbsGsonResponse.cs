@@ -31,7 +31,7 @@ namespace Com.Pelteno.Sdk.Network.Response
         /// Java constructor.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public SdkAbsGsonResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SdkAbsGsonResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Stops here when the handle is already set, so the object is created only once.
             if (Handle != IntPtr.Zero)
