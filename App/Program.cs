@@ -13,6 +13,7 @@ namespace App
                 : Environment.GetEnvironmentVariable("RALDAVIO_API_URL") ?? "http://127.0.0.1:5080/";
             RaldavioPart.Run(url);
             SocializePart.Run();
+            PeltenoPart.Run();
             return 0;
         }
     }
