@@ -241,7 +241,7 @@ namespace Android.Runtime
 		public void Add (T item) => Items.Add (In (item));
 		public void Clear () => Items.Clear ();
 		public bool Contains (T item) => IndexOf (item) >= 0;
-		public void CopyTo (T[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (T[] array, int arrayIndex) => Items.Select (Out).ToList ().CopyTo (array, arrayIndex);
 		public IEnumerator<T> GetEnumerator () => Items.Select (Out).ToList ().GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public int IndexOf (T item) => Items.IndexOf (In (item));
@@ -284,7 +284,7 @@ namespace Android.Runtime
 		public void Clear () => Map.Clear ();
 		public bool Contains (KeyValuePair<K, V> item) => TryGetValue (item.Key, out var v) && Equals (v, item.Value);
 		public bool ContainsKey (K key) => Map.ContainsKey (key);
-		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => this.ToList ().CopyTo (array, arrayIndex);
+		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => Map.Select (e => new KeyValuePair<K, V> ((K) e.Key, (V) e.Value)).ToList ().CopyTo (array, arrayIndex);
 		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () => Map.Select (e => new KeyValuePair<K, V> ((K) e.Key, (V) e.Value)).ToList ().GetEnumerator ();
 		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
 		public bool Remove (K key) => Map.Remove (key);

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Runtime;
+using Com.Pelteno.Sdk;
+using Com.Pelteno.Sdk.Session;
+using Xunit;
+using static Program.Tests.Pelteno.Host;
+
+namespace Program.Tests.Pelteno
+{
+    /// <summary>SDK set-up and sessions: what the app hands to Java and what Java's callbacks bring back.</summary>
+    public class SdkTests
+    {
+        class InitListener : Java.Lang.Object, ISdkFeatureInitListener
+        {
+            public readonly List<string> Seen = new List<string>();
+            public void InitError(Java.Lang.Exception e) => Seen.Add($"error {e.Handle}");
+            public void InitSuccessful(Java.Lang.Object result) => Seen.Add($"ok {result.Handle}");
+        }
+
+        [Fact]
+        public void Builder_HandsTheSettingsFeaturesAndInitListenerToJava_AndJavaReachesThem()
+        {
+            var context = new Activity();
+            var builder = new PeltenoSdk.Builder(context);
+            var feature = new Feature();
+            var listener = new InitListener();
+            builder.ClientId(7);
+            builder.ClientName("shop");
+            builder.ClientKey("key");
+            builder.Features(feature);
+            builder.FeatureInitListener(listener);
+            var sdk = builder.Build();
+
+            var calls = On(builder.Handle);
+            Assert.Equal(context.Handle, Assert.Single(calls, c => c.Name == "<init>").Args[0]);
+            Assert.Equal(7, Last(builder.Handle, "clientId").Args[0]);
+            Assert.Equal("shop", Last(builder.Handle, "clientName").Args[0]);
+            Assert.Equal("key", Last(builder.Handle, "clientKey").Args[0]);
+            Assert.Equal(new[] { feature.Handle }, Last(builder.Handle, "features").Args[0]);
+            Assert.Equal(listener.Handle, Last(builder.Handle, "featureInitListener").Args[0]);
+            Assert.Equal("build", calls.Last().Name);
+            Assert.IsType<PeltenoSdk>(sdk);
+
+            // Java reports the feature's set-up and runs it.
+            JavaSide.Call(listener.Handle, "initSuccessful", "(Ljava/lang/Object;)V", feature);
+            var error = Peer<Java.Lang.Exception>("java/lang/Exception");
+            JavaSide.Call(listener.Handle, "initError", "(Ljava/lang/Exception;)V", error);
+            Assert.Equal(new[] { $"ok {feature.Handle}", $"error {error.Handle}" }, listener.Seen);
+            Assert.True((bool) JavaSide.Call(feature.Handle, "onPreExecute", "()Z"));
+            var done = (IntPtr) JavaSide.Call(feature.Handle, "doInBackground", "()Ljava/lang/Object;");
+            Assert.Equal("background done", Str(done));
+            var permissions = new JavaSet<string>(JavaSide.NewObject("java/util/HashSet", new List<object>()), JniHandleOwnership.DoNotTransfer);
+            JavaSide.Call(feature.Handle, "onDeclareDangerousPermissions", "(Ljava/util/Set;)V", permissions);
+            Assert.Equal(new[] { "android.permission.CAMERA" }, permissions);
+        }
+
+        [Fact]
+        public void With_PassesContextAndFeaturesToJava()
+        {
+            var context = new Activity();
+            var feature = new Feature();
+            var sdk = PeltenoSdk.With(context, "https://host.example", 9, "shop", "key", feature);
+            var call = Static("com/pelteno/sdk/PeltenoSdk", "with", context.Handle);
+            Assert.Equal(new object[] { context.Handle, "https://host.example", 9, "shop", "key", new[] { feature.Handle } }, call.Args);
+            Assert.NotNull(sdk);
+        }
+
+        [Fact]
+        public void SessionManager_SendsSessionCallsToJava()
+        {
+            var sdk = new PeltenoSdk.Builder(new Activity()).Build();
+            var manager = new SdkSessionManager(sdk);
+            manager.SetToken("token-1");
+            manager.SetUserLoggedIn(true);
+            manager.FetchSessionAsync();
+            manager.LogoutUserAsync();
+            Assert.Equal(sdk.Handle, Assert.Single(On(manager.Handle), c => c.Name == "<init>").Args[0]);
+            Assert.Equal(new[] { "setToken token-1", "setUserLoggedIn True", "fetchSessionAsync ", "logoutUserAsync " },
+                On(manager.Handle).Skip(1).Select(c => $"{c.Name} {string.Join(",", c.Args)}"));
+            Assert.False(manager.FetchSessionSync());
+            Assert.Equal("", manager.AwaitSessionId());
+        }
+
+        [Fact]
+        public void SessionEvents_ShareOneListenerThatJavaRaisesWithItsArguments()
+        {
+            var manager = new SdkSessionManager(new PeltenoSdk.Builder(new Activity()).Build());
+            var seen = new List<string>();
+            EventHandler<SdkSessionManager.SessionRefreshCompleteEventArgs> complete = (s, e) => seen.Add($"complete {e.P0.Handle} {e.P1} {e.P2} {e.P3} {s == manager}");
+            manager.SessionRefreshComplete += complete;
+            manager.SessionRefreshError += (s, e) => seen.Add($"error {e.P1} {e.P2} {e.P3.Handle}");
+            manager.FatalSessionRefreshError += (s, e) => seen.Add($"fatal refresh {e.P1.Handle}");
+            manager.LogoutComplete += (s, e) => seen.Add("logout");
+            manager.LogoutError += (s, e) => seen.Add($"logout error {e.P0} {e.P1}");
+            manager.FatalLogoutError += (s, e) => seen.Add($"fatal logout {e.P0.Handle}");
+
+            var listener = (IntPtr) Assert.Single(On(manager.Handle), c => c.Name == "addSessionEventListener").Args[0];
+            var type = New("com/pelteno/sdk/session/SdkSessionManager$SessionType");
+            var ex = New("java/lang/Exception");
+            const string T = "Lcom/pelteno/sdk/session/SdkSessionManager$SessionType;";
+            JavaSide.Call(listener, "onSessionRefreshComplete", $"({T}Ljava/lang/String;Ljava/lang/String;J)V", type, "sid", "tok", 42L);
+            JavaSide.Call(listener, "onSessionRefreshError", $"({T}ILjava/lang/String;Ljava/lang/Exception;)V", type, 500, "down", ex);
+            JavaSide.Call(listener, "onFatalSessionRefreshError", $"({T}Ljava/lang/Exception;)V", type, ex);
+            JavaSide.Call(listener, "onLogoutComplete", "()V");
+            JavaSide.Call(listener, "onLogoutError", "(ILjava/lang/String;Ljava/lang/Exception;)V", 401, "denied", ex);
+            JavaSide.Call(listener, "onFatalLogoutError", "(Ljava/lang/Exception;)V", ex);
+            Assert.Equal(new[] { $"complete {type} sid tok 42 True", $"error 500 down {ex}", $"fatal refresh {ex}", "logout", "logout error 401 denied", $"fatal logout {ex}" }, seen);
+
+            manager.SessionRefreshComplete -= complete;
+            JavaSide.Call(listener, "onSessionRefreshComplete", $"({T}Ljava/lang/String;Ljava/lang/String;J)V", type, "sid", "tok", 43L);
+            Assert.Equal(6, seen.Count);
+        }
+
+        [Fact]
+        public void SessionEvents_TheLastUnsubscribeCannotUnregisterFromJava()
+        {
+            var manager = new SdkSessionManager(new PeltenoSdk.Builder(new Activity()).Build());
+            EventHandler handler = (s, e) => { };
+            manager.LogoutComplete += handler;
+            Assert.Throws<NotSupportedException>(() => manager.LogoutComplete -= handler);
+        }
+
+        [Fact]
+        public void PeltenoSdkSessionEvents_RegisterThroughTheStaticListenerAndAreRaisedWithTheSdkAsSender()
+        {
+            var sdk = new PeltenoSdk.Builder(new Activity()).Build();
+            object sender = null;
+            int before = JavaSide.Calls.Count;
+            sdk.LogoutComplete += (s, e) => sender = s;
+            var listener = (IntPtr) JavaSide.Calls.Skip(before).Single(c => c.Class == "com/pelteno/sdk/PeltenoSdk" && c.Name == "addSessionEventListener").Args[0];
+            JavaSide.Call(listener, "onLogoutComplete", "()V");
+            Assert.Same(sdk, sender);
+        }
+    }
+}
