@@ -209,6 +209,20 @@ namespace Android.Content
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/BroadcastReceiver", typeof (BroadcastReceiver));
 
+		static Delegate cb_onReceive;
+
+		static Delegate GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler ()
+		{
+			return cb_onReceive ??= JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnReceive);
+		}
+
+		static void n_OnReceive (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_intent)
+		{
+			GetObject<BroadcastReceiver> (native__this, JniHandleOwnership.DoNotTransfer).OnReceive (
+				GetObject<Context> (native_context, JniHandleOwnership.DoNotTransfer), GetObject<Intent> (native_intent, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public abstract void OnReceive (Context context, Intent intent);
 
 		public override JniPeerMembers JniPeerMembers => _members;
