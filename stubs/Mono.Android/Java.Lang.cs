@@ -373,6 +373,8 @@ namespace Java.Lang
 		{
 		}
 
+		public override string ToString () => JavaSide.ValueOf (Handle) as string;
+
 		public override JniPeerMembers JniPeerMembers => _members;
 	}
 }
