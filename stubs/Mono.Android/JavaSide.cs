@@ -24,7 +24,8 @@ namespace Android.Runtime
 		/// <summary>Argument values: primitives boxed, strings as strings, arrays as copies, other objects as handles (null as null).</summary>
 		public object[] Args { get; }
 		public string Name => Id.Substring (0, Id.IndexOf ('.'));
-		public override string ToString () => Class + "." + Id + "(" + string.Join (", ", Args) + ")";
+		public override string ToString () =>
+			Class + "." + Id + "(" + string.Join (", ", Args.Select (a => a == null ? "null" : a is IntPtr h ? "0x" + h.ToString ("x") : a is string s ? "\"" + s + "\"" : a.ToString ())) + ")";
 	}
 
 	/// <summary>
@@ -74,8 +75,11 @@ namespace Android.Runtime
 				string typeName = connector.Substring (colon + 1).Trim ().Replace ('/', '+');
 				owner = Type.GetType (typeName, false) ?? member.DeclaringType.Assembly.GetType (typeName.Split (',') [0].Trim (), true);
 			}
-			var m = owner.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
-				?? throw new MissingMethodException (owner.FullName, getter);
+			MethodInfo m = null;
+			for (var t = owner; t != null && m == null; t = t.BaseType)
+				m = t.GetMethod (getter, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+			if (m == null)
+				throw new MissingMethodException (owner.FullName, getter);
 			var d = (Delegate) m.Invoke (null, null);
 			var ps = d.Method.GetParameters ();
 			args = args ?? new object [] { null };
@@ -301,7 +305,7 @@ namespace Android.Runtime
 			var types = ParameterTypes (signature);
 			var values = new object [types.Count];
 			for (int i = 0; i < types.Count; i++)
-				values [i] = Decode (types [i], args + i);
+				values [i] = args == null ? null : Decode (types [i], args + i);
 			lock (gate)
 				calls.Add (new JavaCall (jniClass, name + "." + signature, receiver, values));
 			string ret = signature.Substring (signature.IndexOf (')') + 1);
