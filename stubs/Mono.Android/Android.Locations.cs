@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Android.Locations peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): android.location peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

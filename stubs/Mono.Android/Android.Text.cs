@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Android.Text peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): android.text peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

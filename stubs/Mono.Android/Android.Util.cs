@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Android.Util peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): android.util peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Android.Widget peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): android.widget peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): AndroidX.AppCompat.App peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): androidx.appcompat.app peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Firebase.Messaging peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): com.google.firebase.messaging peers (Firebase messaging).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): GoogleGson.Reflect peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): com.google.gson.reflect peers (Gson).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Java.Lang.Annotation peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): java.lang.annotation peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

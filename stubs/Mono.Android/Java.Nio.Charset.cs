@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Java.Nio.Charset peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): java.nio.charset peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

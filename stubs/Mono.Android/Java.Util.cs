@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): java.util (the bindings import the namespace only).
+// Part of the host stand-in (stubs/Mono.Android): java.util peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

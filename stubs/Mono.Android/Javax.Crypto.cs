@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Javax.Crypto peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): javax.crypto peers.
 using System;
 using Android.Runtime;
 using Java.Interop;

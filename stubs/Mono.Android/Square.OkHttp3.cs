@@ -1,4 +1,4 @@
-// Part of the host stand-in (stubs/Mono.Android): Square.OkHttp3 peers that 002 uses.
+// Part of the host stand-in (stubs/Mono.Android): okhttp3 peers (OkHttp).
 using System;
 using Android.Runtime;
 using Java.Interop;
