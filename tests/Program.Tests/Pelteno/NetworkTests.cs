@@ -64,6 +64,31 @@ namespace Program.Tests.Pelteno
             Assert.Equal(new object[] { 401, "denied" }, Last(javaCallback.Handle, "onError").Args);
         }
 
+        class Service : Com.Pelteno.Sdk.Service.SdkNetworkIntentService
+        {
+            public Java.Lang.Object Request;
+            protected override Java.Lang.Object GetOutgoingRequest(Android.Content.Intent intent) => Request;
+            protected override bool ReadyToSend(Android.Content.Intent intent) => intent != null;
+            protected override void OnRequestCompleted(Java.Lang.Object request, Java.Lang.Object response) => Request = response;
+        }
+
+        [Fact]
+        public void NetworkService_JavaAsksTheManagedServiceForItsRequests_AndAWrappedCallbackGoesToJava()
+        {
+            var service = new Service { Request = Peer<Java.Lang.Object>("com/pelteno/sdk/network/model/SdkRequest") };
+            var intent = New("android/content/Intent");
+            const string I = "(Landroid/content/Intent;)";
+            Assert.True((bool) JavaSide.Call(service.Handle, "readyToSend", I + "Z", intent));
+            Assert.Equal(service.Request.Handle, JavaSide.Call(service.Handle, "getOutgoingRequest", I + "Lcom/pelteno/sdk/network/model/SdkRequest;", intent));
+            var response = New("com/pelteno/sdk/network/model/SdkResponse");
+            JavaSide.Call(service.Handle, "onRequestCompleted", "(Lcom/pelteno/sdk/network/model/SdkRequest;Lcom/pelteno/sdk/network/model/SdkResponse;)V", service.Request, response);
+            Assert.Equal(response, service.Request.Handle);
+
+            var callback = new Callback();
+            var detachable = new Com.Pelteno.Sdk.Utility.Network.DetachableSdkRequestCallback(callback);
+            Assert.Equal(callback.Handle, Assert.Single(On(detachable.Handle)).Args[0]);
+        }
+
         class Jar : OkHttp3JavaNetCookieJar
         {
             public readonly List<Cookie> Saved = new List<Cookie>();
