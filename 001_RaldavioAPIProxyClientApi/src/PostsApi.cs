@@ -301,6 +301,9 @@ namespace Raldavio.API.ProxyClient.Api
             // verify the required parameter 'postUrl' is set
             if (postUrl == null)
                 throw new ApiException(400, "Missing required parameter 'postUrl' when calling PostsApi->PostsCreate");
+            // verify the required parameter 'postedByAlias' is set
+            if (postedByAlias == null)
+                throw new ApiException(400, "Missing required parameter 'postedByAlias' when calling PostsApi->PostsCreate");
 
             var localVarPath = "posts/";
             var localVarPathParams = new Dictionary<String, String>();
@@ -394,6 +397,9 @@ namespace Raldavio.API.ProxyClient.Api
             // verify the required parameter 'postUrl' is set
             if (postUrl == null)
                 throw new ApiException(400, "Missing required parameter 'postUrl' when calling PostsApi->PostsCreate");
+            // verify the required parameter 'postedByAlias' is set
+            if (postedByAlias == null)
+                throw new ApiException(400, "Missing required parameter 'postedByAlias' when calling PostsApi->PostsCreate");
 
             var localVarPath = "posts/";
             var localVarPathParams = new Dictionary<String, String>();
@@ -1849,12 +1855,18 @@ namespace Raldavio.API.ProxyClient.Api
         /// <returns>ApiResponse of ApiResultPostView</returns>
         public ApiResponse< ApiResultPostView > PostsUpdateWithHttpInfo (string id, List<string> pictureUrls, string postUrl, float? price, string compareAt, string productName, string description2, PostDepartmentModel department, PostStoreModel store, string postedByAlias, string id2)
         {
+            // verify the required parameter 'id' is set
+            if (id == null)
+                throw new ApiException(400, "Missing required parameter 'id' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'pictureUrls' is set
             if (pictureUrls == null)
                 throw new ApiException(400, "Missing required parameter 'pictureUrls' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'postUrl' is set
             if (postUrl == null)
                 throw new ApiException(400, "Missing required parameter 'postUrl' when calling PostsApi->PostsUpdate");
+            // verify the required parameter 'postedByAlias' is set
+            if (postedByAlias == null)
+                throw new ApiException(400, "Missing required parameter 'postedByAlias' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'id2' is set
             if (id2 == null)
                 throw new ApiException(400, "Missing required parameter 'id2' when calling PostsApi->PostsUpdate");
@@ -1951,12 +1963,18 @@ namespace Raldavio.API.ProxyClient.Api
         /// <returns>Task of ApiResponse (ApiResultPostView)</returns>
         public async System.Threading.Tasks.Task<ApiResponse<ApiResultPostView>> PostsUpdateAsyncWithHttpInfo (string id, List<string> pictureUrls, string postUrl, float? price, string compareAt, string productName, string description2, PostDepartmentModel department, PostStoreModel store, string postedByAlias, string id2)
         {
+            // verify the required parameter 'id' is set
+            if (id == null)
+                throw new ApiException(400, "Missing required parameter 'id' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'pictureUrls' is set
             if (pictureUrls == null)
                 throw new ApiException(400, "Missing required parameter 'pictureUrls' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'postUrl' is set
             if (postUrl == null)
                 throw new ApiException(400, "Missing required parameter 'postUrl' when calling PostsApi->PostsUpdate");
+            // verify the required parameter 'postedByAlias' is set
+            if (postedByAlias == null)
+                throw new ApiException(400, "Missing required parameter 'postedByAlias' when calling PostsApi->PostsUpdate");
             // verify the required parameter 'id2' is set
             if (id2 == null)
                 throw new ApiException(400, "Missing required parameter 'id2' when calling PostsApi->PostsUpdate");

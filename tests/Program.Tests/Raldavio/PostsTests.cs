@@ -22,15 +22,15 @@ namespace Program.Tests.Raldavio
 
         private static string Create(PostsApi posts, string name, float price, string compareAt = null, string department = "d1") =>
             posts.PostsCreate(new List<string> { "http://img/" + name }, "http://post/" + name, price, compareAt, name, "about " + name,
-                new PostDepartmentModel { Id = department, Name = department }, new PostStoreModel { Id = "s1", Name = "Store" }, null).Result.Id;
+                new PostDepartmentModel { Id = department, Name = department }, new PostStoreModel { Id = "s1", Name = "Store" }, "alias").Result.Id;
 
         [Fact]
         public async Task Create_FormAndModel_ReadBack()
         {
             var user = NewUser();
             var post = user.Posts.PostsGetById(Create(user.Posts, "Lamp", 12.5f, "20"));
-            Assert.Equal(("Lamp", 12.5f, "20", "http://img/Lamp", "d1", "Store", user.Id),
-                (post.ProductName, post.Price, post.CompareAt, post.PictureUrls.Single(), post.Department.Id, post.Store.Name, post.UserId));
+            Assert.Equal(("Lamp", 12.5f, "20", "http://img/Lamp", "d1", "Store", "alias"),
+                (post.ProductName, post.Price, post.CompareAt, post.PictureUrls.Single(), post.Department.Id, post.Store.Name, post.PostedByAlias));
             var created = await user.Posts.PostsCreateAsync(new PostCreateRequest { PictureUrls = new List<string> { "a", "b" }, PostUrl = "u", ProductName = "Chair", Price = 3 });
             Assert.Equal(("Chair", 3f), (created.Result.ProductName, created.Result.Price));
             Assert.Equal(new[] { "a", "b" }, (await user.Posts.PostsGetByIdAsync(created.Result.Id)).PictureUrls);
@@ -65,7 +65,7 @@ namespace Program.Tests.Raldavio
         {
             var user = NewUser();
             string id = Create(user.Posts, "Mug", 5);
-            var updated = user.Posts.PostsUpdate(null, new List<string> { "http://img/2" }, "http://post/2", 7, "9", "Big mug", null, null, null, null, id).Result;
+            var updated = user.Posts.PostsUpdate(id, new List<string> { "http://img/2" }, "http://post/2", 7, "9", "Big mug", null, null, null, "alias", id).Result;
             Assert.Equal((id, "Big mug", 7f, "about Mug"), (updated.Id, updated.ProductName, updated.Price, updated.Description2));
             updated = (await user.Posts.PostsUpdateAsync(new PostUpdateRequest { Description2 = "new text" }, id)).Result;
             Assert.Equal(("new text", "Big mug"), (updated.Description2, updated.ProductName));
@@ -127,11 +127,13 @@ namespace Program.Tests.Raldavio
             var errors = new List<ApiException>
             {
                 Assert.Throws<ApiException>(() => posts.PostsCreate(new List<string>(), null, null, null, null, null, null, null, null)),
+                Assert.Throws<ApiException>(() => posts.PostsCreate(new List<string>(), "u", null, null, null, null, null, null, null)),
+                Assert.Throws<ApiException>(() => posts.PostsUpdate(null, new List<string>(), "u", null, null, null, null, null, null, "a", "x")),
                 Assert.Throws<ApiException>(() => posts.PostsUpdate(new PostUpdateRequest(), null)),
                 await Assert.ThrowsAsync<ApiException>(() => posts.PostsDeleteAsync(null)),
             };
             Assert.All(errors, e => Assert.Equal(400, e.ErrorCode));
-            Assert.Contains("'postUrl'", errors[0].Message);
+            Assert.Equal(new[] { "'postUrl'", "'postedByAlias'", "'id'" }, errors.Take(3).Select(e => e.Message.Split(' ')[3]));
         }
     }
 }
