@@ -1,6 +1,5 @@
 // Stand-in for the Raldavio API server: reading requests and writing answers.
 using System.Collections.Generic;
-using System.Globalization;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
@@ -74,7 +73,5 @@ namespace RaldavioServer
         }
 
         public static bool ParseBool(string value) => bool.TryParse(value, out var b) && b;
-
-        public static string Invariant(float value) => value.ToString(CultureInfo.InvariantCulture);
     }
 }

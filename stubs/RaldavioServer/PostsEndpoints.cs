@@ -57,7 +57,7 @@ namespace RaldavioServer
 
         private static Dictionary<string, object> View(Post post)
         {
-            var view = new Dictionary<string, object> { ["id"] = post.Id, ["user_id"] = post.UserId, ["created_at"] = post.CreatedAt };
+            var view = new Dictionary<string, object> { ["id"] = post.Id };
             foreach (var name in Names)
             {
                 if (!post.Fields.TryGetValue(name, out var value))

@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
 namespace Raldavio.API.ProxyClient.Model
 {
     /// <summary>
-    /// A stored post: the request's fields, the id the server gave it, its creator and creation time.
+    /// A stored post: the request's fields and the id the server gave it.
     /// </summary>
     public class PostView
     {
@@ -38,11 +37,5 @@ namespace Raldavio.API.ProxyClient.Model
 
         [JsonProperty("posted_by_alias")]
         public string PostedByAlias { get; set; }
-
-        [JsonProperty("user_id")]
-        public string UserId { get; set; }
-
-        [JsonProperty("created_at")]
-        public DateTime? CreatedAt { get; set; }
     }
 }
