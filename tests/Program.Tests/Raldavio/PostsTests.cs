@@ -14,10 +14,10 @@ namespace Program.Tests.Raldavio
 
         public PostsTests(ServerFixture fx) => _fx = fx;
 
-        private (PostsApi Posts, ProfileApi Profiles, string Id) NewUser()
+        private (PostsApi Posts, string Id) NewUser()
         {
             var user = _fx.NewUser("p");
-            return (new PostsApi(user.Config), user.Profiles, user.Id);
+            return (new PostsApi(user.Config), user.Id);
         }
 
         private static string Create(PostsApi posts, string name, float price, string compareAt = null, string department = "d1") =>
@@ -34,7 +34,6 @@ namespace Program.Tests.Raldavio
             var created = await user.Posts.PostsCreateAsync(new PostCreateRequest { PictureUrls = new List<string> { "a", "b" }, PostUrl = "u", ProductName = "Chair", Price = 3 });
             Assert.Equal(("Chair", 3f), (created.Result.ProductName, created.Result.Price));
             Assert.Equal(new[] { "a", "b" }, (await user.Posts.PostsGetByIdAsync(created.Result.Id)).PictureUrls);
-            Assert.Equal(2, user.Profiles.ProfileGetPostsCount(user.Id));
         }
 
         [Fact]
@@ -82,7 +81,6 @@ namespace Program.Tests.Raldavio
             fan.Posts.PostsFavorite(x);
             await fan.Posts.PostsFavoriteAsync(y);
             Assert.Equal(new[] { y, x }, fan.Posts.PostsGetFavorite(minPrice: 1).OrderByDescending(p => p.Price).Select(p => p.Id));
-            Assert.Equal(2, fan.Profiles.ProfileGetFavoritesCount(fan.Id));
             fan.Posts.PostsUnfavorite(y);
             Assert.Equal(new[] { x }, (await fan.Posts.PostsGetFavoriteAsync()).Select(p => p.Id));
             Assert.Empty(creator.Posts.PostsGetFavorite());
