@@ -76,8 +76,6 @@ namespace IxdaZa.Socialize.Android
 		[global::Android.Runtime.Register ("logger")]
 		public global::IxdaZa.Socialize.GSLogger Logger {
 			get {
-				// The signature names com/lanribex/socialize/GSLogger, not the android subpackage,
-				// even though the managed type lives in IxdaZa.Socialize.Android.
 				const string __id = "logger.Lcom/lanribex/socialize/GSLogger;";
 				var __v = _members.InstanceFields.GetObjectValue (__id, this);
 				return global::Java.Lang.Object.GetObject<IxdaZa.Socialize.GSLogger> (__v.Handle, JniHandleOwnership.TransferLocalRef);

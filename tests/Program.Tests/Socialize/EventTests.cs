@@ -42,13 +42,14 @@ namespace Program.Tests.Socialize
         }
 
         [Fact]
-        public void AccountsEvents_AreRaisedByJavaWithTheirArguments()
+        public void AccountsEvents_AreRaisedByJavaAndClearedAtTheLastUnsubscribe()
         {
             var api = GSAPI.Instance;
             var seen = new List<string>();
             EventHandler<AccountsLoginEventArgs> login = (s, e) => seen.Add($"login {e.Account.Handle}");
+            EventHandler<AccountsLogoutEventArgs> logout = (s, e) => seen.Add("logout");
             api.AccountsLogin += login;
-            api.AccountsLogout += (s, e) => seen.Add("logout");
+            api.AccountsLogout += logout;
 
             var listener = (IntPtr) Assert.Single(On(api.Handle), c => c.Name == "setAccountsEventListener").Args[0];
             var account = New("com/lanribex/socialize/GSObject");
@@ -57,6 +58,8 @@ namespace Program.Tests.Socialize
             Assert.Equal(new[] { $"login {account}", "logout" }, seen);
             api.AccountsLogin -= login;
             Assert.Single(On(api.Handle), c => c.Name == "setAccountsEventListener");
+            api.AccountsLogout -= logout;
+            Assert.Null(Last(api.Handle, "setAccountsEventListener").Args[0]);
         }
 
         [Fact]

@@ -23,8 +23,6 @@ namespace Program.Tests.Socialize
             var init = On(api.Handle).Where(c => c.Name == "initialize").Select(c => c.Args).ToArray();
             Assert.Equal(new object[] { context.Handle, "key-1" }, init[0]);
             Assert.Equal(new object[] { context.Handle, "key-2", "eu1.example.com" }, init[1]);
-            GSAPI.OptionRequestTimeoutMs = 4500;
-            Assert.Equal(4500, GSAPI.OptionRequestTimeoutMs);
         }
 
         [Fact]

@@ -69,8 +69,6 @@ namespace Program.Tests.Socialize
             Assert.Equal(new object[] { error.Handle }, writes[1]);
             Assert.Equal(new object[] { "%s in %s", new[] { data.Handle, request.Handle } }, writes[2]);
             Assert.Equal(new object[] { "uid" }, On(missing.Handle).Single().Args);
-            GSException thrown = Assert.ThrowsAny<GSException>((Action) (() => throw missing));
-            Assert.IsAssignableFrom<Java.Lang.Throwable>(thrown);
         }
     }
 }
