@@ -59,25 +59,6 @@ namespace Program.Tests.Pelteno
         }
 
         [Fact]
-        public void BuilderInitEvents_ShareOneListenerRaisedByJava_AndTheLastUnsubscribeClearsIt()
-        {
-            var builder = new PeltenoSdk.Builder(new Activity());
-            var seen = new List<string>();
-            EventHandler<InitSuccessfulEventArgs> ok = (s, e) => seen.Add($"ok {e.P0.Handle} {s == builder}");
-            EventHandler<InitErrorEventArgs> error = (s, e) => seen.Add($"error {e.P0.Handle}");
-            builder.InitSuccessful += ok;
-            builder.InitError += error;
-            var listener = (IntPtr) Assert.Single(On(builder.Handle), c => c.Name == "featureInitListener").Args[0];
-            IntPtr result = New("java/lang/Object"), ex = New("java/lang/Exception");
-            JavaSide.Call(listener, "initSuccessful", "(Ljava/lang/Object;)V", result);
-            JavaSide.Call(listener, "initError", "(Ljava/lang/Exception;)V", ex);
-            Assert.Equal(new[] { $"ok {result} True", $"error {ex}" }, seen);
-            builder.InitSuccessful -= ok;
-            builder.InitError -= error;
-            Assert.Null(Last(builder.Handle, "featureInitListener").Args[0]);
-        }
-
-        [Fact]
         public void SdkObjectsFromJava_WrapAsTheirInvokers_AndCallJava()
         {
             var activity = new Activity();

@@ -1851,49 +1851,6 @@ namespace Com.Pelteno.Sdk {
 				}
 			}
 
-			// The feature init listener raised as events: the first handler hands one shared
-			// implementor to featureInitListener, the last removal clears it.
-			WeakReference weak_implementor_FeatureInitListener;
-
-			global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor __CreateISdkFeatureInitListenerImplementor ()
-			{
-				return new global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor (this);
-			}
-
-			public event EventHandler<global::Com.Pelteno.Sdk.InitErrorEventArgs> InitError {
-				add {
-					global::Java.Interop.EventHelper.AddEventHandler<global::Com.Pelteno.Sdk.ISdkFeatureInitListener, global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor>(
-							ref weak_implementor_FeatureInitListener,
-							__CreateISdkFeatureInitListenerImplementor,
-							__v => FeatureInitListener (__v),
-							__h => __h.InitErrorHandler += value);
-				}
-				remove {
-					global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Pelteno.Sdk.ISdkFeatureInitListener, global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor>(
-							ref weak_implementor_FeatureInitListener,
-							global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor.__IsEmpty,
-							__v => FeatureInitListener (null),
-							__h => __h.InitErrorHandler -= value);
-				}
-			}
-
-			public event EventHandler<global::Com.Pelteno.Sdk.InitSuccessfulEventArgs> InitSuccessful {
-				add {
-					global::Java.Interop.EventHelper.AddEventHandler<global::Com.Pelteno.Sdk.ISdkFeatureInitListener, global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor>(
-							ref weak_implementor_FeatureInitListener,
-							__CreateISdkFeatureInitListenerImplementor,
-							__v => FeatureInitListener (__v),
-							__h => __h.InitSuccessfulHandler += value);
-				}
-				remove {
-					global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Pelteno.Sdk.ISdkFeatureInitListener, global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor>(
-							ref weak_implementor_FeatureInitListener,
-							global::Com.Pelteno.Sdk.ISdkFeatureInitListenerImplementor.__IsEmpty,
-							__v => FeatureInitListener (null),
-							__h => __h.InitSuccessfulHandler -= value);
-				}
-			}
-
 			static Delegate cb_features_arrayLcom_pelteno_sdk_SdkFeature_;
 #pragma warning disable 0169
 			static Delegate GetFeatures_arrayLcom_pelteno_sdk_SdkFeature_Handler ()
