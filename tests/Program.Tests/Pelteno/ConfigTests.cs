@@ -81,7 +81,7 @@ namespace Program.Tests.Pelteno
         public void PermissionsManager_JavaDrivesTheManagedManagerAndItsRegistrar()
         {
             var manager = new Permissions(New("com/pelteno/sdk/config/SdkPermissionsManager"));
-            var registrar = manager.Registrar = Peer<ISdkPermissionsRegistrar>("com/pelteno/sdk/config/SdkPermissionsRegistrar");
+            var registrar = manager.Registrar = Com.Pelteno.Sdk.PeltenoSdk.SdkPermissionsRegistrar;
             var activity = new Activity();
             const string A = "(Landroid/app/Activity;)V";
             JavaSide.Call(manager.Handle, "checkSdkFeaturePermissions", A, activity);

@@ -56,24 +56,19 @@ namespace Program.Tests.Pelteno
             Assert.Equal(new[] { $"complete {response}", "error 404 missing", $"error 500 broken {ex}", $"fatal {ex}" }, callback.Seen);
         }
 
-        [Fact]
-        public void RequestCallbackFromJava_WrapsAsItsInvokerAndCallsJava()
-        {
-            var javaCallback = Peer<ISdkRequestCallback>("com/pelteno/sdk/network/model/SdkRequestCallback");
-            javaCallback.OnError(401, "denied");
-            Assert.Equal(new object[] { 401, "denied" }, Last(javaCallback.Handle, "onError").Args);
-        }
-
         class Service : Com.Pelteno.Sdk.Service.SdkNetworkIntentService
         {
             public Java.Lang.Object Request;
             protected override Java.Lang.Object GetOutgoingRequest(Android.Content.Intent intent) => Request;
             protected override bool ReadyToSend(Android.Content.Intent intent) => intent != null;
             protected override void OnRequestCompleted(Java.Lang.Object request, Java.Lang.Object response) => Request = response;
+            public ISdkRequestCallback JavaCallback;
+            protected override ISdkRequestCallback GetCallbackForRequest(Android.Content.Intent intent, string type) =>
+                new Com.Pelteno.Sdk.Utility.Network.DetachableSdkRequestCallback(JavaCallback = base.GetCallbackForRequest(intent, type));
         }
 
         [Fact]
-        public void NetworkService_JavaAsksTheManagedServiceForItsRequests_AndAWrappedCallbackGoesToJava()
+        public void NetworkService_JavaAsksTheManagedServiceForItsRequests_AndItsCallbackGoesWrappedToJava()
         {
             var service = new Service { Request = Peer<Java.Lang.Object>("com/pelteno/sdk/network/model/SdkRequest") };
             var intent = New("android/content/Intent");
@@ -84,9 +79,12 @@ namespace Program.Tests.Pelteno
             JavaSide.Call(service.Handle, "onRequestCompleted", "(Lcom/pelteno/sdk/network/model/SdkRequest;Lcom/pelteno/sdk/network/model/SdkResponse;)V", service.Request, response);
             Assert.Equal(response, service.Request.Handle);
 
-            var callback = new Callback();
-            var detachable = new Com.Pelteno.Sdk.Utility.Network.DetachableSdkRequestCallback(callback);
-            Assert.Equal(callback.Handle, Assert.Single(On(detachable.Handle)).Args[0]);
+            // The app wraps the SDK's own callback in a detachable one, and may call the SDK's callback itself.
+            var detachable = (IntPtr) JavaSide.Call(service.Handle, "getCallbackForRequest", "(Landroid/content/Intent;Ljava/lang/String;)Lcom/pelteno/sdk/network/model/SdkRequestCallback;", intent, "login");
+            Assert.Equal(new object[] { intent, "login" }, Last(service.Handle, "getCallbackForRequest").Args);
+            Assert.Equal(service.JavaCallback.Handle, Assert.Single(On(detachable)).Args[0]);
+            service.JavaCallback.OnError(401, "denied");
+            Assert.Equal(new object[] { 401, "denied" }, Last(service.JavaCallback.Handle, "onError").Args);
         }
 
         class Jar : OkHttp3JavaNetCookieJar
