@@ -5,6 +5,7 @@ using Android.App;
 using Android.Runtime;
 using Com.Pelteno.Sdk;
 using Com.Pelteno.Sdk.Session;
+using Java.Interop;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
 
@@ -55,6 +56,29 @@ namespace Program.Tests.Pelteno
             var permissions = new JavaSet<string>(JavaSide.NewObject("java/util/HashSet", new List<object>()), JniHandleOwnership.DoNotTransfer);
             JavaSide.Call(feature.Handle, "onDeclareDangerousPermissions", "(Ljava/util/Set;)V", permissions);
             Assert.Equal(new[] { "android.permission.CAMERA" }, permissions);
+        }
+
+        [Fact]
+        public void SdkObjectsFromJava_WrapAsTheirInvokers_AndCallJava()
+        {
+            var activity = new Activity();
+            var sdk = new PeltenoSdk.Builder(activity).Build();
+            var feature = PeltenoSdk.GetSdkFeature(Peer<Java.Lang.Class>("java/lang/Class")).JavaCast<SdkFeature>();
+            Assert.Equal(0, feature.CompareTo((Java.Lang.Object) sdk));
+            Assert.Equal(sdk.Handle, Last(feature.Handle, "compareTo").Args[0]);
+
+            var logger = PeltenoSdk.Logger;
+            var error = Peer<Java.Lang.Throwable>("java/lang/Throwable");
+            logger.D("cart", "added");
+            logger.E("cart", "failed", error);
+            Assert.Equal(new[] { "d.(Ljava/lang/String;Ljava/lang/String;)V cart,added", $"e.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V cart,failed,{error.Handle}" },
+                On(logger.Handle).Select(c => $"{c.Id} {string.Join(",", c.Args)}"));
+
+            var listener = sdk.SdkPermissionsListener;
+            listener.OnHandleSdkFullPermissionsDenial(activity, null, new List<string> { "CAMERA" });
+            var denied = Last(listener.Handle, "onHandleSdkFullPermissionsDenial").Args;
+            Assert.Equal(activity.Handle, denied[0]);
+            Assert.Equal(new[] { "CAMERA" }, JavaList<string>.FromJniHandle((IntPtr) denied[2], JniHandleOwnership.DoNotTransfer));
         }
 
         [Fact]
