@@ -38,9 +38,7 @@ namespace Android.App
 	{
 		public bool AllowTaskReparenting { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public bool Exported { get; set; }
 		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
-		public string Label { get; set; }
 		public string Name { get; set; }
 		public string Theme { get; set; }
 	}

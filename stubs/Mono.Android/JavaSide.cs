@@ -200,13 +200,6 @@ namespace Android.Runtime
 
 		internal static object ValueOf (IntPtr handle) => Get (handle)?.Value;
 
-		internal static void SetValueOf (IntPtr handle, object value)
-		{
-			var o = Get (handle);
-			if (o != null)
-				lock (gate) o.Value = value;
-		}
-
 		internal static object PeerOf (IntPtr handle) => Get (handle)?.Peer;
 
 		/// <summary>Binds a managed peer to its Java object (the first peer stays).</summary>
