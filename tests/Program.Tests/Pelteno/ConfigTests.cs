@@ -6,6 +6,7 @@ using Android.Runtime;
 using Com.Pelteno.Sdk.Config;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

@@ -11,6 +11,7 @@ using Com.Pelteno.Sdk.Utility.Legacy;
 using Square.OkHttp3;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

@@ -12,6 +12,7 @@ using Com.Weldetec.Plugin.Widget;
 using GoogleGson;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

@@ -8,6 +8,7 @@ using Com.Pelteno.Sdk.Session;
 using Java.Interop;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

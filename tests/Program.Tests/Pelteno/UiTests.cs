@@ -10,6 +10,7 @@ using Com.Pelteno.Sdk.UI;
 using Com.Pelteno.Sdk.UI.Event;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

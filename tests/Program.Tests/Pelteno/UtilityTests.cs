@@ -11,6 +11,7 @@ using Com.Pelteno.Sdk.Utility.Receiver;
 using GoogleGson;
 using Xunit;
 using static Program.Tests.Pelteno.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Pelteno
 {

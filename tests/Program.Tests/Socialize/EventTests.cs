@@ -8,6 +8,7 @@ using IxdaZa.Socialize.Android;
 using IxdaZa.Socialize.Android.Events;
 using Xunit;
 using static Program.Tests.Socialize.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Socialize
 {

@@ -6,6 +6,7 @@ using IxdaZa.Socialize;
 using IxdaZa.Socialize.Android;
 using Xunit;
 using static Program.Tests.Socialize.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Socialize
 {

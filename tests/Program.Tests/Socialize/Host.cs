@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Android.OS;
 using Android.Runtime;
 using AndroidX.Fragment.App;
@@ -13,26 +12,12 @@ using IxdaZa.Socialize.Android.Login.UI;
 
 namespace Program.Tests.Socialize
 {
-    /// <summary>The host's part in the tests: reads what reached Java and makes Java objects.</summary>
+    /// <summary>The Socialize signatures and objects the host hands in (the rest of the host's part is JavaHost).</summary>
     static class Host
     {
         public const string ResponseSig = "(Ljava/lang/String;Lcom/lanribex/socialize/GSResponse;Ljava/lang/Object;)V";
         public const string PluginSig = "(Lcom/lanribex/socialize/android/GSPluginFragment;Lcom/lanribex/socialize/GSObject;)V";
         public const string UserSig = "(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;Ljava/lang/Object;)V";
-
-        public static JavaCall[] On(IntPtr receiver) => JavaSide.Calls.Where(c => c.Receiver == receiver).ToArray();
-
-        public static JavaCall Last(IntPtr receiver, string name) => On(receiver).Last(c => c.Name == name);
-
-        /// <summary>The last static call of that name whose first argument is <paramref name="firstArg"/> (arrays by content).</summary>
-        public static JavaCall Static(string jniClass, string name, object firstArg) =>
-            JavaSide.Calls.Last(c => c.Receiver == IntPtr.Zero && c.Class == jniClass && c.Name == name
-                && (Equals(c.Args[0], firstArg) || c.Args[0] is Array a && firstArg is Array b && a.Cast<object>().SequenceEqual(b.Cast<object>())));
-
-        public static IntPtr New(string jniClass) => JavaSide.NewObject(jniClass);
-
-        public static T Peer<T>(string jniClass) where T : class, IJavaObject =>
-            Java.Lang.Object.GetObject<T>(New(jniClass), JniHandleOwnership.DoNotTransfer);
 
         /// <summary>A Java response, made as Java would hand one back.</summary>
         public static GSResponse Response(string method) => new GSResponse(method, null, 0, null);

@@ -12,6 +12,7 @@ using IxdaZa.Socialize.Android.Login.Providers;
 using IxdaZa.Socialize.Android.Login.UI;
 using Xunit;
 using static Program.Tests.Socialize.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Socialize
 {

@@ -5,6 +5,7 @@ using Android.Runtime;
 using IxdaZa.Socialize;
 using Xunit;
 using static Program.Tests.Socialize.Host;
+using static Program.Tests.JavaHost;
 
 namespace Program.Tests.Socialize
 {
