@@ -46,9 +46,11 @@ namespace RaldavioServer
             return json != null && json.Value.ValueKind == JsonValueKind.Object && json.Value.TryGetProperty("id", out var id) ? id.ToString() : null;
         }
 
+        private static float? Price(Post post) => Number(post.Fields.GetValueOrDefault("price"));
+
         private static float? Discount(Post post)
         {
-            var price = Number(post.Fields.GetValueOrDefault("price"));
+            var price = Price(post);
             var compareAt = Number(post.Fields.GetValueOrDefault("compare_at"));
             return price != null && compareAt > 0 ? (compareAt - price) / compareAt : null;
         }
@@ -92,9 +94,9 @@ namespace RaldavioServer
             if (flagged != "")
                 posts = posts.Where(p => p.Flags.Count > 0 == Http.ParseBool(flagged));
             if (Number(Q("minPrice")) is float min)
-                posts = posts.Where(p => Number(p.Fields.GetValueOrDefault("price")) >= min);
+                posts = posts.Where(p => Price(p) >= min);
             if (Number(Q("maxPrice")) is float max)
-                posts = posts.Where(p => Number(p.Fields.GetValueOrDefault("price")) <= max);
+                posts = posts.Where(p => Price(p) <= max);
             if (DateTime.TryParse(Q("startDate"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out var start))
                 posts = posts.Where(p => p.CreatedAt >= start);
             if (DateTime.TryParse(Q("endDate"), CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal, out var end))
@@ -121,8 +123,8 @@ namespace RaldavioServer
                 case "favorites": posts = posts.OrderByDescending(p => p.Favorites.Count); break;
                 case "createdAt_asc": posts = posts.OrderBy(p => p.CreatedAt); break;
                 case "createdAt_desc": posts = posts.OrderByDescending(p => p.CreatedAt); break;
-                case "priceUsd_asc": posts = posts.OrderBy(p => Number(p.Fields.GetValueOrDefault("price"))); break;
-                case "priceUsd_desc": posts = posts.OrderByDescending(p => Number(p.Fields.GetValueOrDefault("price"))); break;
+                case "priceUsd_asc": posts = posts.OrderBy(Price); break;
+                case "priceUsd_desc": posts = posts.OrderByDescending(Price); break;
                 case "priceUsdDiscount_asc": posts = posts.OrderBy(Discount); break;
                 case "priceUsdDiscount_desc": posts = posts.OrderByDescending(Discount); break;
                 default: return Http.Error(400, "unknown sortBy '" + Q("sortBy") + "'");
@@ -167,7 +169,7 @@ namespace RaldavioServer
                     var post = new Post { Id = Store.NewId(), UserId = me.Id };
                     Set(post, fields);
                     store.Posts.Add(post);
-                    return Results.Json(new { result = new { id = post.Id, product_name = post.Fields.GetValueOrDefault("product_name"), price = Number(post.Fields.GetValueOrDefault("price")) } });
+                    return Results.Json(new { result = new { id = post.Id, product_name = post.Fields.GetValueOrDefault("product_name"), price = Price(post) } });
                 }
             });
 
