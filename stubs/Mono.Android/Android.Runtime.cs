@@ -161,6 +161,8 @@ namespace Android.Runtime
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null);
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null);
+		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms);
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => (IntPtr) Call (jobject, jmethod, null);
 
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => JavaSide.MethodId (jclass, name, sig);
@@ -202,9 +204,9 @@ namespace Android.Runtime
 		}
 	}
 
-	/// <summary>A java.util.List peer whose items live on the Java side.</summary>
+	/// <summary>A java.util.List peer whose items live on the Java side; untyped callers see it as an IList.</summary>
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public class JavaList<T> : Java.Lang.Object, IList<T>
+	public class JavaList<T> : Java.Lang.Object, IList<T>, IList
 	{
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
@@ -246,6 +248,17 @@ namespace Android.Runtime
 		public void Insert (int index, T item) => Items.Insert (index, In (item));
 		public bool Remove (T item) { int i = IndexOf (item); if (i < 0) return false; Items.RemoveAt (i); return true; }
 		public void RemoveAt (int index) => Items.RemoveAt (index);
+
+		object IList.this [int index] { get => this [index]; set => this [index] = (T) value; }
+		bool IList.IsFixedSize => false;
+		bool ICollection.IsSynchronized => false;
+		object ICollection.SyncRoot => this;
+		int IList.Add (object value) { Add ((T) value); return Count - 1; }
+		bool IList.Contains (object value) => value is T item && Contains (item);
+		int IList.IndexOf (object value) => value is T item ? IndexOf (item) : -1;
+		void IList.Insert (int index, object value) => Insert (index, (T) value);
+		void IList.Remove (object value) { if (value is T item) Remove (item); }
+		void ICollection.CopyTo (Array array, int index) => Items.Select (Out).ToArray ().CopyTo (array, index);
 	}
 
 	/// <summary>A java.util.Map peer whose entries live on the Java side.</summary>

@@ -50,6 +50,7 @@ namespace Android.Runtime
 		static readonly Dictionary<string, object> staticFields = new Dictionary<string, object> ();
 		static readonly Dictionary<IntPtr, (string Class, string Name, string Signature)> methods = new Dictionary<IntPtr, (string, string, string)> ();
 		static readonly List<JavaCall> calls = new List<JavaCall> ();
+		static readonly Dictionary<(IntPtr, string), object> answers = new Dictionary<(IntPtr, string), object> ();
 
 		/// <summary>A snapshot of every call that reached the Java side, in order.</summary>
 		public static IReadOnlyList<JavaCall> Calls {
@@ -146,6 +147,16 @@ namespace Android.Runtime
 				}
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// The host's part decides what Java returns from now on when <paramref name="name"/> is called on
+		/// <paramref name="receiver"/>: a primitive, or a handle, Java object, string, array or collection.
+		/// </summary>
+		public static void Answer (IntPtr receiver, string name, object value)
+		{
+			lock (gate)
+				answers [(receiver, name)] = value;
 		}
 
 		// ---- the handle table ----
@@ -292,7 +303,7 @@ namespace Android.Runtime
 				return methods [methodId];
 		}
 
-		/// <summary>Logs a call that reached Java and answers the default of its return type.</summary>
+		/// <summary>Logs a call that reached Java and gives the host's answer, else the default of its return type.</summary>
 		internal static unsafe object Invoke (string jniClass, string name, string signature, IntPtr receiver, long* args)
 		{
 			var types = ParameterTypes (signature);
@@ -304,6 +315,11 @@ namespace Android.Runtime
 			string ret = signature.Substring (signature.IndexOf (')') + 1);
 			if (ret == "V")
 				return null;
+			object answer;
+			lock (gate)
+				answers.TryGetValue ((receiver, name), out answer);
+			if (answer != null)
+				return ret [0] == 'L' || ret [0] == '[' ? ToNative (answer, typeof (IntPtr)) : answer;
 			if (ret [0] != 'L' && ret [0] != '[')
 				return DefaultOf (ret);
 			return NewDefault (ret);

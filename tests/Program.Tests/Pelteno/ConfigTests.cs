@@ -106,5 +106,41 @@ namespace Program.Tests.Pelteno
             Assert.Equal(new[] { "hasPermission CAMERA", "getNetPermissions CAMERA", "addSupplementalWantedPermissions SMS" },
                 On(registrar.Handle).Select(c => $"{c.Name} {string.Join(",", (IEnumerable<string>) (c.Args[0] as string[]) ?? new[] { (string) c.Args[0] })}"));
         }
+
+        /// <summary>The app's own registrar: it holds the granted and the wanted permissions.</summary>
+        class AppRegistrar : Java.Lang.Object, ISdkPermissionsRegistrar
+        {
+            readonly List<string> granted = new List<string> { "CAMERA" }, wanted = new List<string> { "CAMERA" };
+            public IList<string> CurrentShowRationalePermissions => new List<string>();
+            public IList<string> CurrentlyRejectedPermissions => new List<string>();
+            public IList<string> CurrentlyRequestedPermissions => wanted;
+            public IList<string> CurrentlyWantedPermissions => wanted;
+            public void AddSupplementalWantedPermissions(params string[] p) => wanted.AddRange(p);
+            public string[] GetNetPermissions(string[] p) => p.Where(x => !HasPermission(x)).ToArray();
+            public IList<string> GetNetPermissionsAsList(string[] p) => GetNetPermissions(p);
+            public string[] GetRejectedPermissions(string[] p) => new string[0];
+            public IList<string> GetRejectedPermissionsAsList(string[] p) => new List<string>();
+            public string[] GetRequestedAndGrantedPermissions(string[] p) => p.Where(HasPermission).ToArray();
+            public IList<string> GetRequestedAndGrantedPermissionsAsList(string[] p) => GetRequestedAndGrantedPermissions(p);
+            public bool HasPermission(string p) => granted.Contains(p);
+            public bool HasRequestedPermission(string p) => wanted.Contains(p);
+            public bool ShouldShowRationale(string p) => false;
+            public bool WasPermissionFullyRejected(string p) => false;
+            public bool WasPermissionFullyRejectedAfterRequested(string p) => false;
+        }
+
+        [Fact]
+        public void AppRegistrar_ReturnedByTheManager_IsCalledByJava()
+        {
+            var manager = new Permissions(New("com/pelteno/sdk/config/SdkPermissionsManager")) { Registrar = new AppRegistrar() };
+            var registrar = (IntPtr) JavaSide.Call(manager.Handle, "getPermissionsRegistrar", "()Lcom/pelteno/sdk/config/SdkPermissionsRegistrar;");
+            const string Names = "([Ljava/lang/String;)";
+            JavaSide.Call(registrar, "addSupplementalWantedPermissions", Names + "V", new[] { new[] { "SMS" } });
+            var wanted = (IntPtr) JavaSide.Call(registrar, "getCurrentlyWantedPermissions", "()Ljava/util/List;");
+            Assert.Equal(new[] { "CAMERA", "SMS" }, JavaList<string>.FromJniHandle(wanted, JniHandleOwnership.DoNotTransfer));
+            Assert.True((bool) JavaSide.Call(registrar, "hasPermission", "(Ljava/lang/String;)Z", "CAMERA"));
+            var net = (IntPtr) JavaSide.Call(registrar, "getNetPermissions", Names + "[Ljava/lang/String;", new[] { new[] { "CAMERA", "SMS" } });
+            Assert.Equal(new[] { "SMS" }, JNIEnv.GetArray<string>(net));
+        }
     }
 }

@@ -19,5 +19,6 @@ namespace Program.Tests.Pelteno
         protected override Java.Lang.Object DoInBackground() => new Java.Lang.String("background done");
         protected override void OnDeclareDangerousPermissions(ICollection<string> permissions) => permissions.Add("android.permission.CAMERA");
         protected override bool OnPreExecute() { Seen.Add("pre"); return true; }
+        public ICollection<Com.Pelteno.Sdk.Concurrent.ISdkTask> Dependents => TaskDependents;
     }
 }

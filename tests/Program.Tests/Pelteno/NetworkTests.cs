@@ -63,6 +63,12 @@ namespace Program.Tests.Pelteno
             protected override Java.Lang.Object GetOutgoingRequest(Android.Content.Intent intent) => Request;
             protected override bool ReadyToSend(Android.Content.Intent intent) => intent != null;
             protected override void OnRequestCompleted(Java.Lang.Object request, Java.Lang.Object response) => Request = response;
+            protected override System.Collections.IList GetOutgoingRequests(Android.Content.Intent intent)
+            {
+                var requests = base.GetOutgoingRequests(intent);
+                requests.Add(Request);
+                return requests;
+            }
             public ISdkRequestCallback JavaCallback;
             protected override ISdkRequestCallback GetCallbackForRequest(Android.Content.Intent intent, string type) =>
                 new Com.Pelteno.Sdk.Utility.Network.DetachableSdkRequestCallback(JavaCallback = base.GetCallbackForRequest(intent, type));
@@ -86,6 +92,14 @@ namespace Program.Tests.Pelteno
             Assert.Equal(service.JavaCallback.Handle, Assert.Single(On(detachable)).Args[0]);
             service.JavaCallback.OnError(401, "denied");
             Assert.Equal(new object[] { 401, "denied" }, Last(service.JavaCallback.Handle, "onError").Args);
+        }
+
+        [Fact]
+        public void NetworkService_JavaListsTheAppsOutgoingRequests()
+        {
+            var service = new Service { Request = Peer<Java.Lang.Object>("com/pelteno/sdk/network/model/SdkRequest") };
+            var requests = (IntPtr) JavaSide.Call(service.Handle, "getOutgoingRequests", "(Landroid/content/Intent;)Ljava/util/List;", New("android/content/Intent"));
+            Assert.Equal(new[] { service.Request }, JavaList<Java.Lang.Object>.FromJniHandle(requests, JniHandleOwnership.DoNotTransfer));
         }
 
         class Jar : OkHttp3JavaNetCookieJar

@@ -82,6 +82,107 @@ namespace Program.Tests.Pelteno
             Assert.Equal(new[] { "CAMERA" }, JavaList<string>.FromJniHandle((IntPtr) denied[2], JniHandleOwnership.DoNotTransfer));
         }
 
+        /// <summary>The app's own logger, as an app would write one.</summary>
+        class AppLogger : Java.Lang.Object, ISdkLogger
+        {
+            public readonly List<string> Lines = new List<string>();
+            public int LogLevel { get; set; }
+            void Add(string level, string tag, string message, object extra = null) => Lines.Add($"{level} {tag}: {message}{(extra == null ? "" : " " + extra)}");
+            public void D(string t, string m) => Add("d", t, m);
+            public void D(string t, string m, params Java.Lang.Object[] a) => Add("d", t, m, a.Length);
+            public void D(string t, string m, Java.Lang.Throwable e) => Add("d", t, m, e.Handle);
+            public void DebugEntire(string t, string m, params Java.Lang.Object[] a) => Add("debug", t, m, a.Length);
+            public void E(string t, string m) => Add("e", t, m);
+            public void E(string t, string m, params Java.Lang.Object[] a) => Add("e", t, m, a.Length);
+            public void E(string t, string m, Java.Lang.Throwable e) => Add("e", t, m, e.Handle);
+            public void I(string t, string m) => Add("i", t, m);
+            public void I(string t, string m, params Java.Lang.Object[] a) => Add("i", t, m, a.Length);
+            public void I(string t, string m, Java.Lang.Throwable e) => Add("i", t, m, e.Handle);
+            public bool IsLoggable(string t, int level) => level >= LogLevel;
+            public void Log(int level, string t, string m) => Add(level.ToString(), t, m);
+            public void Log(int level, string t, string m, bool always) => Add(level.ToString(), t, m, always);
+            public void V(string t, string m) => Add("v", t, m);
+            public void V(string t, string m, params Java.Lang.Object[] a) => Add("v", t, m, a.Length);
+            public void V(string t, string m, Java.Lang.Throwable e) => Add("v", t, m, e.Handle);
+            public void W(string t, string m) => Add("w", t, m);
+            public void W(string t, string m, params Java.Lang.Object[] a) => Add("w", t, m, a.Length);
+            public void W(string t, string m, Java.Lang.Throwable e) => Add("w", t, m, e.Handle);
+            public void Wtf(string t, string m) => Add("wtf", t, m);
+            public void Wtf(string t, string m, params Java.Lang.Object[] a) => Add("wtf", t, m, a.Length);
+            public void Wtf(string t, string m, Java.Lang.Throwable e) => Add("wtf", t, m, e.Handle);
+        }
+
+        [Fact]
+        public void AppLogger_HandedToTheBuilder_IsCalledByJava()
+        {
+            var logger = new AppLogger();
+            var builder = new PeltenoSdk.Builder(new Activity());
+            builder.Logger(logger);
+            Assert.Equal(logger.Handle, Last(builder.Handle, "logger").Args[0]);
+
+            const string SS = "(Ljava/lang/String;Ljava/lang/String;";
+            var error = New("java/lang/Throwable");
+            JavaSide.Call(logger.Handle, "setLogLevel", "(I)V", 4);
+            JavaSide.Call(logger.Handle, "w", SS + ")V", "Oven", "door open");
+            JavaSide.Call(logger.Handle, "e", SS + "Ljava/lang/Throwable;)V", "Oven", "too hot", error);
+            JavaSide.Call(logger.Handle, "d", SS + "[Ljava/lang/Object;)V", "Oven", "%d degrees", new[] { New("java/lang/Integer") });
+            JavaSide.Call(logger.Handle, "log", "(ILjava/lang/String;Ljava/lang/String;Z)V", 6, "Oven", "off", true);
+            Assert.Equal(new[] { "w Oven: door open", $"e Oven: too hot {error}", "d Oven: %d degrees 1", "6 Oven: off True" }, logger.Lines);
+            Assert.Equal(4, JavaSide.Call(logger.Handle, "getLogLevel", "()I"));
+            Assert.False((bool) JavaSide.Call(logger.Handle, "isLoggable", "(Ljava/lang/String;I)Z", "Oven", 3));
+        }
+
+        /// <summary>The app's own permissions listener: it reports a rationale or a partial denial as handled.</summary>
+        class AppPermissionsListener : Java.Lang.Object, ISdkPermissionsListener
+        {
+            public readonly List<string> Seen = new List<string>();
+            public void OnHandleSdkFullPermissionsDenial(Activity a, ISdkPermissionsRationaleHandler h, IList<string> denied) => Seen.Add($"full {string.Join(",", denied)}");
+            public void OnHandleSdkPartialPermissionsDenial(Activity a, ISdkPermissionsRationaleHandler h, IList<string> denied, IList<string> granted)
+            {
+                Seen.Add($"partial {string.Join(",", denied)} / {string.Join(",", granted)}");
+                h.OnSdkPermissionsRationaleHandled();
+            }
+            public void OnSdkPermissionsGranted(Activity a) => Seen.Add($"granted {a.Handle}");
+            public void OnShowSdkPermissionsRationale(Activity a, ISdkPermissionsRationaleHandler h, IList<string> asked) => Seen.Add($"rationale {string.Join(",", asked)}");
+        }
+
+        [Fact]
+        public void AppPermissionsListener_IsCalledByJava_AndAnswersJavasRationaleHandler()
+        {
+            var listener = new AppPermissionsListener();
+            var builder = new PeltenoSdk.Builder(new Activity());
+            builder.SetSdkPermissionsListener(listener);
+            Assert.Equal(listener.Handle, Last(builder.Handle, "setSdkPermissionsListener").Args[0]);
+
+            var activity = New("android/app/Activity");
+            var handler = New("com/pelteno/sdk/SdkPermissionsRationaleHandler");
+            const string AH = "(Landroid/app/Activity;Lcom/pelteno/sdk/SdkPermissionsRationaleHandler;Ljava/util/List;";
+            JavaSide.Call(listener.Handle, "onSdkPermissionsGranted", "(Landroid/app/Activity;)V", activity);
+            JavaSide.Call(listener.Handle, "onHandleSdkPartialPermissionsDenial", AH + "Ljava/util/List;)V", activity, handler, new List<string> { "CAMERA" }, new List<string> { "GPS" });
+            Assert.Equal(new[] { $"granted {activity}", "partial CAMERA / GPS" }, listener.Seen);
+            Assert.Equal("onSdkPermissionsRationaleHandled", Assert.Single(On(handler)).Name);
+        }
+
+        [Fact]
+        public void TaskDependents_GivesJavasTasks_WhichTheFeatureCanComplete()
+        {
+            var feature = new Feature();
+            var task = New("com/pelteno/sdk/concurrent/SdkTask");
+            JavaSide.Answer(feature.Handle, "getTaskDependents", new List<IntPtr> { task });
+            var dependent = Assert.Single(feature.Dependents);
+            Assert.False(dependent.TaskComplete);
+            dependent.TaskComplete = true;
+            Assert.Equal(new object[] { true }, Last(task, "setTaskComplete").Args);
+        }
+
+        [Fact]
+        public void SdkObjectFromJava_OfAnotherClass_IsRefusedByItsInvoker()
+        {
+            var sdk = new PeltenoSdk.Builder(new Activity()).Build();
+            JavaSide.Answer(sdk.Handle, "getSdkPermissionsListener", New("com/pelteno/sdk/config/ConfigData"));
+            Assert.Throws<InvalidCastException>(() => sdk.SdkPermissionsListener);
+        }
+
         [Fact]
         public void With_PassesContextAndFeaturesToJava()
         {

@@ -2,28 +2,64 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.Pelteno.Sdk.Network.Model
-{
-	/// <summary>
-	/// Wraps a Java SdkRequestCallback that has no managed peer, and connects Java's calls on a
-	/// managed callback to its members.
-	/// </summary>
-	[Register ("com/pelteno/sdk/network/model/SdkRequestCallback", DoNotGenerateAcw=true)]
-	internal class ISdkRequestCallbackInvoker : global::Java.Lang.Object, ISdkRequestCallback {
+namespace Com.Pelteno.Sdk.Network.Model {
 
+	/// <summary>
+	/// Wraps a Java SdkRequestCallback that has no managed peer, and connects Java's calls on a managed callback to its members.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/pelteno/sdk/network/model/SdkRequestCallback", DoNotGenerateAcw=true)]
+	internal class ISdkRequestCallbackInvoker : global::Java.Lang.Object, global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/pelteno/sdk/network/model/SdkRequestCallback", typeof (ISdkRequestCallbackInvoker));
+
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
 		}
 
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public ISdkRequestCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public static global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback> (handle, transfer);
+		}
+
+		// A Java object of another class is refused here, before the invoker wraps it.
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.pelteno.sdk.network.model.SdkRequestCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ISdkRequestCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
 		static Delegate cb_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_;
+#pragma warning disable 0169
 		static Delegate GetOnComplete_Lcom_pelteno_sdk_network_model_SdkResponse_Handler ()
 		{
 			if (cb_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_ == null)
@@ -33,18 +69,24 @@ namespace Com.Pelteno.Sdk.Network.Model
 
 		static void n_OnComplete_Lcom_pelteno_sdk_network_model_SdkResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnComplete (global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer));
+			global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback __this = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnComplete (p0);
 		}
+#pragma warning restore 0169
 
+		IntPtr id_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_;
 		public unsafe void OnComplete (global::Java.Lang.Object p0)
 		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("onComplete.(Lcom/pelteno/sdk/network/model/SdkResponse;)V", this, __args);
+			if (id_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_ == IntPtr.Zero)
+				id_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lcom/pelteno/sdk/network/model/SdkResponse;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onComplete_Lcom_pelteno_sdk_network_model_SdkResponse_, __args);
 		}
 
 		static Delegate cb_onError_ILjava_lang_String_;
+#pragma warning disable 0169
 		static Delegate GetOnError_ILjava_lang_String_Handler ()
 		{
 			if (cb_onError_ILjava_lang_String_ == null)
@@ -54,24 +96,27 @@ namespace Com.Pelteno.Sdk.Network.Model
 
 		static void n_OnError_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnError (p0, JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer));
+			global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback __this = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
 		}
+#pragma warning restore 0169
 
+		IntPtr id_onError_ILjava_lang_String_;
 		public unsafe void OnError (int p0, string p1)
 		{
+			if (id_onError_ILjava_lang_String_ == IntPtr.Zero)
+				id_onError_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;)V");
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (native_p1);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("onError.(ILjava/lang/String;)V", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
-			}
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_onError_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
 		static Delegate cb_onError_ILjava_lang_String_Ljava_lang_Exception_;
+#pragma warning disable 0169
 		static Delegate GetOnError_ILjava_lang_String_Ljava_lang_Exception_Handler ()
 		{
 			if (cb_onError_ILjava_lang_String_Ljava_lang_Exception_ == null)
@@ -81,25 +126,29 @@ namespace Com.Pelteno.Sdk.Network.Model
 
 		static void n_OnError_ILjava_lang_String_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnError (p0, JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer), global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p2, JniHandleOwnership.DoNotTransfer));
+			global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback __this = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1, p2);
 		}
+#pragma warning restore 0169
 
+		IntPtr id_onError_ILjava_lang_String_Ljava_lang_Exception_;
 		public unsafe void OnError (int p0, string p1, global::Java.Lang.Exception p2)
 		{
+			if (id_onError_ILjava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onError_ILjava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(ILjava/lang/String;Ljava/lang/Exception;)V");
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (native_p1);
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod ("onError.(ILjava/lang/String;Ljava/lang/Exception;)V", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_p1);
-			}
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_onError_ILjava_lang_String_Ljava_lang_Exception_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
 		static Delegate cb_onFatalError_Ljava_lang_Exception_;
+#pragma warning disable 0169
 		static Delegate GetOnFatalError_Ljava_lang_Exception_Handler ()
 		{
 			if (cb_onFatalError_Ljava_lang_Exception_ == null)
@@ -109,15 +158,20 @@ namespace Com.Pelteno.Sdk.Network.Model
 
 		static void n_OnFatalError_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.OnFatalError (global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer));
+			global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback __this = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnFatalError (p0);
 		}
+#pragma warning restore 0169
 
+		IntPtr id_onFatalError_Ljava_lang_Exception_;
 		public unsafe void OnFatalError (global::Java.Lang.Exception p0)
 		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("onFatalError.(Ljava/lang/Exception;)V", this, __args);
+			if (id_onFatalError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onFatalError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onFatalError", "(Ljava/lang/Exception;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onFatalError_Ljava_lang_Exception_, __args);
 		}
 	}
 }

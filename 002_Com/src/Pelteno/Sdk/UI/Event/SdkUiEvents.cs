@@ -74,7 +74,7 @@ namespace Com.Pelteno.Sdk.UI.Event {
 			protected BaseDialogUiEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 			public override unsafe string EventName {
 				[Register ("getEventName", "()Ljava/lang/String;", "GetGetEventNameHandler")]
-				get { return JNIEnv.GetString (JniPeerMembers.InstanceMethods.InvokeVirtualObjectMethod ("getEventName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getEventName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
 			}
 		}
 
