@@ -36,6 +36,15 @@ namespace App
             Console.WriteLine($"Socialize: SendRequestAsync completed with response 0x{answered.Handle.ToString("x")}" +
                               $" (the host's: {ReferenceEquals(answered, response)})");
 
+            var loginParams = new GSObject();
+            loginParams.Put("provider", "facebook");
+            var loggingIn = api.LoginAsync(context, loginParams);
+            Print(loginParams.Handle, "put");
+            var loginListener = (IntPtr) Print(api.Handle, "login").Args[2];
+            var loginResponse = new GSResponse("socialize.login", null, 0, null);
+            JavaSide.Call(loginListener, "onGSResponse", ResponseSignature, "socialize.login", loginResponse, null);
+            Console.WriteLine($"Socialize: LoginAsync completed with response 0x{loggingIn.Result.Handle.ToString("x")}");
+
             var user = JavaSide.NewObject("com/lanribex/socialize/GSObject");
             JavaSide.Call(eventListener, "onLogin", LoginSignature, "facebook", user, null);
         }

@@ -27,14 +27,17 @@ namespace Program.Tests.Socialize
         }
 
         [Fact]
-        public void SendRequestAsync_CompletesWithTheResponseJavaHandsToItsListener()
+        public void SendRequestAsync_HandsTheFilledFieldsToJava_AndCompletesWithTheResponseJavaHandsToItsListener()
         {
             var api = GSAPI.Instance;
-            var task = api.SendRequestAsync("accounts.getAccountInfo", null, true, 3000);
+            var fields = new GSObject();
+            fields.Put("UID", "u-42");
+            var task = api.SendRequestAsync("accounts.getAccountInfo", fields, true, 3000);
 
             var sent = Last(api.Handle, "sendRequest");
             Assert.Equal("sendRequest.(Ljava/lang/String;Lcom/lanribex/socialize/GSObject;ZLcom/lanribex/socialize/GSResponseListener;Ljava/lang/Object;I)V", sent.Id);
-            Assert.Equal(new object[] { "accounts.getAccountInfo", null, true }, sent.Args.Take(3));
+            Assert.Equal(new object[] { "accounts.getAccountInfo", fields.Handle, true }, sent.Args.Take(3));
+            Assert.Equal(new object[] { "UID", "u-42" }, Last(fields.Handle, "put").Args);
             Assert.Equal(3000, sent.Args[5]);
             Assert.False(task.IsCompleted);
 
