@@ -114,7 +114,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from a request model.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -126,7 +126,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from a request model.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -187,7 +187,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from a request model.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -199,7 +199,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from a request model.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -260,7 +260,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from form fields.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="pictureUrls">pictureUrls</param>
@@ -280,7 +280,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from form fields.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="pictureUrls">pictureUrls</param>
@@ -356,7 +356,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from form fields.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="pictureUrls">pictureUrls</param>
@@ -376,7 +376,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Create a new post from form fields.
+        /// Create a new post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="pictureUrls">pictureUrls</param>
@@ -452,7 +452,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Delete a post (only its creator may).
+        /// Delete a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -464,7 +464,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Delete a post (only its creator may).
+        /// Delete a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -518,7 +518,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Delete a post (only its creator may).
+        /// Delete a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -530,7 +530,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Delete a post (only its creator may).
+        /// Delete a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -584,7 +584,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Favorite a post.
+        /// Favorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -596,7 +596,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Favorite a post.
+        /// Favorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -650,7 +650,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Favorite a post.
+        /// Favorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -662,7 +662,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Favorite a post.
+        /// Favorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -716,7 +716,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Unfavorite a post.
+        /// Unfavorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -728,7 +728,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Unfavorite a post.
+        /// Unfavorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -782,7 +782,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Unfavorite a post.
+        /// Unfavorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -794,7 +794,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Unfavorite a post.
+        /// Unfavorite a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -848,7 +848,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Report a post as inappropriate.
+        /// Report a post as inappropriate
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -860,7 +860,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Report a post as inappropriate.
+        /// Report a post as inappropriate
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -914,7 +914,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Report a post as inappropriate.
+        /// Report a post as inappropriate
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -926,7 +926,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Report a post as inappropriate.
+        /// Report a post as inappropriate
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -980,7 +980,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Remove a flag for a post.
+        /// Remove a flag for a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -992,7 +992,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Remove a flag for a post.
+        /// Remove a flag for a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1046,7 +1046,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Remove a flag for a post.
+        /// Remove a flag for a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1058,7 +1058,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Remove a flag for a post.
+        /// Remove a flag for a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1112,7 +1112,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts, filtered and sorted.
+        /// Get posts
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1138,7 +1138,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts, filtered and sorted.
+        /// Get posts
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1217,7 +1217,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts, filtered and sorted.
+        /// Get posts
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1243,7 +1243,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts, filtered and sorted.
+        /// Get posts
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1322,7 +1322,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get a post (a read counts as a click).
+        /// Get a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1334,7 +1334,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get a post (a read counts as a click).
+        /// Get a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1388,7 +1388,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get a post (a read counts as a click).
+        /// Get a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1400,7 +1400,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get a post (a read counts as a click).
+        /// Get a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1454,7 +1454,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts favorited by the authenticated user.
+        /// Get posts favorited by authenticated user
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1479,7 +1479,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts favorited by the authenticated user.
+        /// Get posts favorited by authenticated user
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1556,7 +1556,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts favorited by the authenticated user.
+        /// Get posts favorited by authenticated user
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1581,7 +1581,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Get posts favorited by the authenticated user.
+        /// Get posts favorited by authenticated user
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="offset">offset</param>
@@ -1658,7 +1658,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -1671,7 +1671,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -1737,7 +1737,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -1750,7 +1750,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="body">body</param>
@@ -1816,7 +1816,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post from form fields (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1838,7 +1838,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post from form fields (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1924,7 +1924,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post from form fields (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -1946,7 +1946,7 @@ namespace Raldavio.API.ProxyClient.Api
         }
 
         /// <summary>
-        /// Update a post from form fields (only its creator may); id2 is the post's id.
+        /// Update a post
         /// </summary>
         /// <exception cref="Raldavio.API.ProxyClient.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>

@@ -85,8 +85,6 @@ namespace Raldavio.API.ProxyClient.Client
         public Object Deserialize(IRestResponse response, Type type)
         {
             var content = response.Content;
-            if (type == typeof(byte[]))
-                return response.RawBytes;
             if (String.IsNullOrEmpty(content))
                 return null;
             if (type == typeof(String) && !content.TrimStart().StartsWith("\""))
@@ -133,17 +131,13 @@ namespace Raldavio.API.ProxyClient.Client
         }
 
         /// <summary>
-        /// Turns a parameter into the string sent on the wire: dates in ISO 8601, lists joined
-        /// with commas, models as JSON, everything else with the invariant culture.
+        /// Turns a parameter into the string sent on the wire: lists joined with commas, models
+        /// as JSON, everything else with the invariant culture.
         /// </summary>
         public String ParameterToString(Object obj)
         {
             if (obj == null)
                 return "";
-            if (obj is DateTime dateTime)
-                return dateTime.ToString("o", CultureInfo.InvariantCulture);
-            if (obj is DateTimeOffset dateTimeOffset)
-                return dateTimeOffset.ToString("o", CultureInfo.InvariantCulture);
             if (obj is String text)
                 return text;
             if (obj is IList list)
@@ -159,20 +153,12 @@ namespace Raldavio.API.ProxyClient.Client
         }
 
         /// <summary>
-        /// Turns a query parameter into name/value pairs; a "multi" collection gives one pair per item.
+        /// Turns a query parameter into name/value pairs.
         /// </summary>
         public IEnumerable<KeyValuePair<String, String>> ParameterToKeyValuePairs(String collectionFormat, String name, Object value)
         {
             var parameters = new List<KeyValuePair<String, String>>();
-            if (value is ICollection collection && collectionFormat == "multi")
-            {
-                foreach (var item in collection)
-                    parameters.Add(new KeyValuePair<String, String>(name, ParameterToString(item)));
-            }
-            else
-            {
-                parameters.Add(new KeyValuePair<String, String>(name, ParameterToString(value)));
-            }
+            parameters.Add(new KeyValuePair<String, String>(name, ParameterToString(value)));
             return parameters;
         }
     }
