@@ -57,7 +57,7 @@ namespace Raldavio.API.ProxyClient.Client
             Dictionary<String, FileParameter> fileParams, Dictionary<String, String> pathParams, String contentType)
         {
             var request = PrepareRequest(path, method, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
-            return (Object) RestClient.Execute(request);
+            return RestClient.Execute(request);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Raldavio.API.ProxyClient.Client
             Dictionary<String, FileParameter> fileParams, Dictionary<String, String> pathParams, String contentType)
         {
             var request = PrepareRequest(path, method, queryParams, postBody, headerParams, formParams, fileParams, pathParams, contentType);
-            return (Object) await RestClient.ExecuteAsync(request);
+            return await RestClient.ExecuteAsync(request);
         }
 
         /// <summary>

@@ -442,7 +442,7 @@ namespace Com.Pelteno.Sdk {
 	public abstract class SdkLogger : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk']/class[@name='SdkLogger']/field[@name='ENTRY_MAX_LEN']"
 		[global::Android.Runtime.Register ("ENTRY_MAX_LEN")]
-		public const int EntryMaxLen = (int) 4000;
+		public const int EntryMaxLen = 4000;
 
 		internal SdkLogger () {}
 	}

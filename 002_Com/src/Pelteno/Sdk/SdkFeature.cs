@@ -37,7 +37,7 @@ namespace Com.Pelteno.Sdk {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/pelteno/sdk/SdkFeature", typeof (SdkFeature));
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk']/class[@name='SdkFeature']/field[@name='SDK_PATH_PREFIX']"
 		[Register ("SDK_PATH_PREFIX")]
-		protected const string SdkPathPrefix = (string) ".pelteno_sdk";
+		protected const string SdkPathPrefix = ".pelteno_sdk";
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelteno.sdk']/class[@name='SdkFeature']/constructor[@name='SdkFeature' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]

@@ -462,31 +462,31 @@ namespace Com.Pelteno.Sdk.Pushnotification {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='CHANNEL_ID']"
 		[Register ("CHANNEL_ID")]
-		public const string ChannelId = (string) "sdkPN8699";
+		public const string ChannelId = "sdkPN8699";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='GP_PN_JOB_ID']"
 		[Register ("GP_PN_JOB_ID")]
-		public const int GpPnJobId = (int) 83871;
+		public const int GpPnJobId = 83871;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='PN_NOTIFY_ID']"
 		[Register ("PN_NOTIFY_ID")]
-		public const int PnNotifyId = (int) 42974;
+		public const int PnNotifyId = 42974;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='PN_OBJECT_KEY']"
 		[Register ("PN_OBJECT_KEY")]
-		public const string PnObjectKey = (string) "gpsPnObj31990";
+		public const string PnObjectKey = "gpsPnObj31990";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='PN_REQUEST_CODE']"
 		[Register ("PN_REQUEST_CODE")]
-		public const int PnRequestCode = (int) 42974;
+		public const int PnRequestCode = 42974;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='SCRIPT_TYPE']"
 		[Register ("SCRIPT_TYPE")]
-		public const string ScriptType = (string) "script_type";
+		public const string ScriptType = "script_type";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='PushNotificationTools']/field[@name='SCRIPT_VALUE']"
 		[Register ("SCRIPT_VALUE")]
-		public const string ScriptValue = (string) "script_value";
+		public const string ScriptValue = "script_value";
 		/// <summary>
 		/// Shared member table for the static helpers and constructor below; the constants above
 		/// are compiled in and need no Java call.

@@ -10,13 +10,13 @@ namespace Com.Pelteno.Sdk.Pushnotification
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='GpPnControl']/field[@name='PN_CONTROLLER_KEY']"
         [Register ("PN_CONTROLLER_KEY")]
-        public const string PnControllerKey = (string) "gpPnNotificationControl";
+        public const string PnControllerKey = "gpPnNotificationControl";
         // Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='GpPnControl']/field[@name='PN_ICON_KEY']"
         [Register ("PN_ICON_KEY")]
-        public const string PnIconKey = (string) "gpPnIcon";
+        public const string PnIconKey = "gpPnIcon";
         // Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.pushnotification']/class[@name='GpPnControl']/field[@name='PN_TARGET_ACTIVITY_KEY']"
         [Register ("PN_TARGET_ACTIVITY_KEY")]
-        public const string PnTargetActivityKey = (string) "gpPnTargetActivity";
+        public const string PnTargetActivityKey = "gpPnTargetActivity";
         /// <summary>
         /// Binds this managed type to the Java class by its JNI name; every member lookup below
         /// depends on this exact name.

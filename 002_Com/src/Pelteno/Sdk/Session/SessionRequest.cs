@@ -182,19 +182,19 @@ namespace Com.Pelteno.Sdk.Session {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionRequest']/field[@name='SESSION_ID_KEY']"
 		[Register ("SESSION_ID_KEY")]
-		public const string SessionIdKey = (string) "session_id";
+		public const string SessionIdKey = "session_id";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionRequest']/field[@name='TYPE_DEVICE_SESSION']"
 		[Register ("TYPE_DEVICE_SESSION")]
-		public const string TypeDeviceSession = (string) "device_session";
+		public const string TypeDeviceSession = "device_session";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionRequest']/field[@name='TYPE_USER_SESSION']"
 		[Register ("TYPE_USER_SESSION")]
-		public const string TypeUserSession = (string) "session";
+		public const string TypeUserSession = "session";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionRequest']/field[@name='USER_ID_KEY']"
 		[Register ("USER_ID_KEY")]
-		public const string UserIdKey = (string) "user_id";
+		public const string UserIdKey = "user_id";
 		
 	}
 }

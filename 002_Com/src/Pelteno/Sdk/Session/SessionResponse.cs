@@ -125,11 +125,11 @@ namespace Com.Pelteno.Sdk.Session {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionResponse']/field[@name='JSESSIONID_KEY']"
 		[Register ("JSESSIONID_KEY")]
-		public const string JsessionidKey = (string) "JSESSIONID";
+		public const string JsessionidKey = "JSESSIONID";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.session']/class[@name='SessionResponse']/field[@name='TOKEN_KEY']"
 		[Register ("TOKEN_KEY")]
-		public const string TokenKey = (string) "CSRFToken";
+		public const string TokenKey = "CSRFToken";
 		
 	}
 }

@@ -479,14 +479,14 @@ namespace Com.Pelteno.Sdk.UI
 		/// </summary>
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='ProgressDialogFragment']/field[@name='MESSAGE']"
 		[Register ("MESSAGE")]
-		public const string Message = (string) "message";
+		public const string Message = "message";
 
 		/// <summary>
 		///  Key for obtaining the theme id for the {@link android.app.ProgressDialog}
 		/// </summary>
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='ProgressDialogFragment']/field[@name='THEME_ID']"
 		[Register ("THEME_ID")]
-		public const string ThemeId = (string) "themeId";
+		public const string ThemeId = "themeId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='ProgressDialogFragment']/field[@name='mMessage']"
 		[Register ("mMessage")]

@@ -1212,7 +1212,7 @@ namespace Com.Pelteno.Sdk.UI {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/field[@name='NON_CONFIG_KEY_PREFIX']"
 		[Register ("NON_CONFIG_KEY_PREFIX")]
-		protected const string NonConfigKeyPrefix = (string) "nci_";
+		protected const string NonConfigKeyPrefix = "nci_";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseAppCompatDialogFragment']/field[@name='defaultDialogOnClickListener']"
 		[Register ("defaultDialogOnClickListener")]
 		protected global::Android.Content.IDialogInterfaceOnClickListener DefaultDialogOnClickListener {

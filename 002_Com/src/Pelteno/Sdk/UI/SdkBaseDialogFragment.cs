@@ -157,7 +157,7 @@ namespace Com.Pelteno.Sdk.UI {
 		/// characters, for example "nci_" + "abc" gives "nci_abc".
 		/// </summary>
 		[global::Android.Runtime.Register ("NON_CONFIG_KEY_PREFIX")]
-		protected const string NonConfigKeyPrefix = (string) "nci_";
+		protected const string NonConfigKeyPrefix = "nci_";
 
 		static Delegate cb_getNonConfigKey;
 #pragma warning disable 0169

@@ -140,7 +140,7 @@ namespace Com.Pelteno.Sdk.UI {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseListFragment']/field[@name='NON_CONFIG_KEY_PREFIX']"
 		[Register ("NON_CONFIG_KEY_PREFIX")]
-		protected const string NonConfigKeyPrefix = (string) "nci_";
+		protected const string NonConfigKeyPrefix = "nci_";
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelteno.sdk.ui']/class[@name='SdkBaseListFragment']/method[@name='getNonConfigKey' and count(parameter)=0]"
 		protected virtual unsafe string NonConfigKey
 		{

@@ -20,7 +20,7 @@ namespace Com.Pelteno.Sdk.Utility
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.utility']/class[@name='SdkRequestSignature']/field[@name='UTF_8']"
 		[Register ("UTF_8")]
-		public const string Utf8 = (string) "UTF-8";
+		public const string Utf8 = "UTF-8";
 
 		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

@@ -10,7 +10,7 @@ namespace Com.Pelteno.Sdk.Network.Model
 	public abstract class SdkRequest : global::Java.Lang.Object
 	{
 		[global::Android.Runtime.Register ("PATH_API")]
-		public const string PathApi = (string) "/mobile";
+		public const string PathApi = "/mobile";
 
 		internal SdkRequest ()
 		{

@@ -28,7 +28,7 @@ namespace Com.Pelteno.Sdk.Utility.Legacy
 
             // Metadata.xml XPath field reference: path="/api/package[@name='com.pelteno.sdk.utility.legacy']/class[@name='Const']/field[@name='PATH_API']"
             [Register ("PATH_API")]
-            public const string PathApi = (string) "/mobile";
+            public const string PathApi = "/mobile";
         }
 
         // This is the handle to the Java class object, shared by every instance. It is not a
