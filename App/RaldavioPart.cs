@@ -7,8 +7,8 @@ using Raldavio.API.ProxyClient.Model;
 namespace App
 {
     /// <summary>
-    /// The API client's part of the start: signs a user up at the server, logs in and uses the profile
-    /// and contact endpoints.
+    /// The API client's part of the start: signs a user up at the server, logs in and uses the profile,
+    /// contact and posts endpoints.
     /// </summary>
     public static class RaldavioPart
     {

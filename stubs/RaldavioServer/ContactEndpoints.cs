@@ -7,7 +7,7 @@ namespace RaldavioServer
 {
     internal static class ContactEndpoints
     {
-        private static readonly string[] Names =
+        private static readonly string[] ContactFields =
         {
             "subject", "message", "email", "salutation", "first_name", "last_name", "address_1", "address_2", "city",
             "state", "zip", "country", "mobile_phone", "telephone", "extension", "associate", "store_city", "store_state"
@@ -22,7 +22,7 @@ namespace RaldavioServer
                 if (missing != null)
                     return Http.Error(400, missing);
                 var contact = new Dictionary<string, string> { ["id"] = Store.NewId() };
-                foreach (var name in Names)
+                foreach (var name in ContactFields)
                     if (fields.TryGetValue(name, out var value))
                         contact[name] = value;
                 lock (store)

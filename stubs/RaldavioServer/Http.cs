@@ -69,7 +69,7 @@ namespace RaldavioServer
         {
             if (!isBool)
                 return value;
-            return bool.TryParse(value, out var b) ? b : (object) null;
+            return bool.TryParse(value, out var b) ? b : null;
         }
 
         public static bool ParseBool(string value) => bool.TryParse(value, out var b) && b;

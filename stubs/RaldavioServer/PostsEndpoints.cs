@@ -11,13 +11,13 @@ namespace RaldavioServer
 {
     internal static class PostsEndpoints
     {
-        private static readonly string[] Names =
+        private static readonly string[] PostFields =
         {
             "picture_urls", "post_url", "price", "compare_at", "product_name", "description2", "department", "store", "posted_by_alias"
         };
 
         private static float? Number(string value) =>
-            float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : (float?) null;
+            float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : null;
 
         private static JsonElement? Json(string value)
         {
@@ -60,7 +60,7 @@ namespace RaldavioServer
         private static Dictionary<string, object> View(Post post)
         {
             var view = new Dictionary<string, object> { ["id"] = post.Id };
-            foreach (var name in Names)
+            foreach (var name in PostFields)
             {
                 if (!post.Fields.TryGetValue(name, out var value))
                     continue;
@@ -78,7 +78,7 @@ namespace RaldavioServer
 
         private static void Set(Post post, Dictionary<string, string> fields)
         {
-            foreach (var name in Names)
+            foreach (var name in PostFields)
                 if (!string.IsNullOrEmpty(fields.GetValueOrDefault(name)))
                     post.Fields[name] = fields[name];
         }

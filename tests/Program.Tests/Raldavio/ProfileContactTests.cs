@@ -33,12 +33,12 @@ namespace Program.Tests.Raldavio
         public void SignUp_FormFields_ReachTheProfile()
         {
             var profiles = new ProfileApi(_fx.NewConfiguration());
-            string n = "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            var token = profiles.ProfileLanribexSignUp(n, "Ann", "Berg", "pw", "pw", "fb1", "fbt", n + "@x.org", "0150", "hi", "http://p/1.png", true, "VEL", "uid1", "ts", "sig", "sec");
+            string username = "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            var token = profiles.ProfileLanribexSignUp(username, "Ann", "Berg", "pw", "pw", "fb1", "fbt", username + "@x.org", "0150", "hi", "http://p/1.png", true, "VEL", "uid1", "ts", "sig", "sec");
             profiles.Configuration.AddDefaultHeader("Authorization", "Bearer " + token.Token);
             var me = profiles.ProfileGetSelf();
-            Assert.Equal((n, "Ann", "Berg", "0150", true, "uid1"), (me.Username, me.FirstName, me.LastName, me.Zip, me.IsSubscribedToPromoMail, me.LanribexUid));
-            var wrongConfirmation = Assert.Throws<ApiException>(() => profiles.ProfileLanribexSignUp(new SignupRequest { Username = n + "x", Email = "x" + n, Password = "a", PasswordConfirmation = "b" }));
+            Assert.Equal((username, "Ann", "Berg", "0150", true, "uid1"), (me.Username, me.FirstName, me.LastName, me.Zip, me.IsSubscribedToPromoMail, me.LanribexUid));
+            var wrongConfirmation = Assert.Throws<ApiException>(() => profiles.ProfileLanribexSignUp(new SignupRequest { Username = username + "x", Email = "x" + username, Password = "a", PasswordConfirmation = "b" }));
             Assert.Equal(400, wrongConfirmation.ErrorCode);
         }
 
