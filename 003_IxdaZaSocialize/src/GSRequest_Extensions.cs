@@ -14,7 +14,7 @@ namespace IxdaZa.Socialize
             // that listener reports back.
             TaskCompletionSource<GSResponse> responseTask = new TaskCompletionSource<GSResponse>();
             // The send returns at once; awaiting the returned task is what waits for the response.
-            this.Send((IGSResponseListener)new GSRespnseActionListener(responseTask));
+            this.Send((IGSResponseListener)new GSResponseActionListener(responseTask));
             return responseTask.Task;
         }
     }

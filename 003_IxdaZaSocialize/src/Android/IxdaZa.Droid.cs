@@ -272,7 +272,7 @@ namespace IxdaZa.Socialize.Android
             // The completion source is given to the listener adapter, which completes it from the
             // Java callback thread.
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            AddConnection(activity, @params, new GSRespnseActionListener(tcs), null);
+            AddConnection(activity, @params, new GSResponseActionListener(tcs), null);
             return tcs.Task;
         }
         /// <summary>
@@ -304,7 +304,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            Login(activity, @params, new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
+            Login(activity, @params, new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
             return tcs.Task;
         }
         /// <summary>
@@ -314,7 +314,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params, bool silent)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            Login(activity, @params, new GSRespnseActionListener(tcs), silent, null);
+            Login(activity, @params, new GSResponseActionListener(tcs), silent, null);
             return tcs.Task;
         }
         /// <summary>
@@ -323,7 +323,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> RemoveConnectionAsync(global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            RemoveConnection(@params, new GSRespnseActionListener(tcs), null);
+            RemoveConnection(@params, new GSResponseActionListener(tcs), null);
             return tcs.Task;
         }
         /// <summary>
@@ -353,7 +353,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
+            SendRequest(method, @params, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
             return tcs.Task;
         }
         /// <summary>
@@ -363,7 +363,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
+            SendRequest(method, @params, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
             return tcs.Task;
         }
         /// <summary>
@@ -373,7 +373,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
+            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
             return tcs.Task;
         }
         /// <summary>
@@ -382,7 +382,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSRespnseActionListener(tcs), (global::Java.Lang.Object) null);
+            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
             return tcs.Task;
         }
         /// <summary>
@@ -393,7 +393,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> InitSession(global::IxdaZa.Socialize.Android.GSSession session, string provider, global::Java.Lang.Object? context = null)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SetSession(session, provider, new GSRespnseActionListener(tcs), context);
+            SetSession(session, provider, new GSResponseActionListener(tcs), context);
             return tcs.Task;
         }
         /// <summary>

@@ -7,11 +7,11 @@ namespace IxdaZa.Socialize
     /// Adapts the Java response callback to a TaskCompletionSource so callers can await the
     /// response; each instance completes its task once.
     /// </summary>
-    class GSRespnseActionListener : Java.Lang.Object, IGSResponseListener
+    class GSResponseActionListener : Java.Lang.Object, IGSResponseListener
     {
         readonly TaskCompletionSource<GSResponse> tcs;
 
-        public GSRespnseActionListener(TaskCompletionSource<GSResponse> tcs)
+        public GSResponseActionListener(TaskCompletionSource<GSResponse> tcs)
         {
             this.tcs = tcs;
         }
