@@ -12,10 +12,10 @@ namespace IxdaZa.Socialize
         {
             // The task is completed only by the listener passed below, so it finishes only when
             // that listener reports back.
-            TaskCompletionSource<GSResponse> responseTask = new TaskCompletionSource<GSResponse>();
+            var tcs = new TaskCompletionSource<GSResponse>();
             // The send returns at once; awaiting the returned task is what waits for the response.
-            this.Send((IGSResponseListener)new GSResponseActionListener(responseTask));
-            return responseTask.Task;
+            this.Send(new GSResponseActionListener(tcs));
+            return tcs.Task;
         }
     }
 }

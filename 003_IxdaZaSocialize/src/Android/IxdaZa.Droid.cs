@@ -298,13 +298,12 @@ namespace IxdaZa.Socialize.Android
             return HandleAndroidPermissionsResult(result.RequestCode, result.Permissions, result.GrantResults);
         }
         /// <summary>
-        /// Task form of the four-argument Login. The explicit cast of null to Java.Lang.Object
-        /// selects the overload without the silent flag.
+        /// Task form of the four-argument Login, without the silent flag.
         /// </summary>
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> LoginAsync(global::Android.App.Activity activity, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            Login(activity, @params, new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
+            Login(activity, @params, new GSResponseActionListener(tcs), null);
             return tcs.Task;
         }
         /// <summary>
@@ -347,13 +346,13 @@ namespace IxdaZa.Socialize.Android
             return tcs.Task;
         }
         /// <summary>
-        /// The casts to IGSResponseListener and Java.Lang.Object pick the Java overload that takes
-        /// a listener, a context and a timeout, with the context always null.
+        /// Uses the Java overload that takes a listener, a context and a timeout, with the context
+        /// always null.
         /// </summary>
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
+            SendRequest(method, @params, new GSResponseActionListener(tcs), null, timeoutMS);
             return tcs.Task;
         }
         /// <summary>
@@ -363,7 +362,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
+            SendRequest(method, @params, new GSResponseActionListener(tcs), null);
             return tcs.Task;
         }
         /// <summary>
@@ -373,7 +372,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS, int timeoutMS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null, timeoutMS);
+            SendRequest(method, @params, useHTTPS, new GSResponseActionListener(tcs), null, timeoutMS);
             return tcs.Task;
         }
         /// <summary>
@@ -382,7 +381,7 @@ namespace IxdaZa.Socialize.Android
         public global::System.Threading.Tasks.Task<global::IxdaZa.Socialize.GSResponse> SendRequestAsync(string method, global::IxdaZa.Socialize.GSObject @params, bool useHTTPS)
         {
             var tcs = new global::System.Threading.Tasks.TaskCompletionSource<GSResponse>();
-            SendRequest(method, @params, useHTTPS, (IGSResponseListener) new GSResponseActionListener(tcs), (global::Java.Lang.Object) null);
+            SendRequest(method, @params, useHTTPS, new GSResponseActionListener(tcs), null);
             return tcs.Task;
         }
         /// <summary>
