@@ -282,7 +282,7 @@ namespace Android.Runtime
 		{
 			if (dictionary == null)
 				return IntPtr.Zero;
-			return dictionary is IJavaObject o ? o.Handle : JavaSide.NewObject ("java/util/HashMap", JavaSide.CopyMap ((IDictionary) new Dictionary<K, V> (dictionary)));
+			return dictionary is IJavaObject o ? o.Handle : JavaSide.NewObject ("java/util/HashMap", JavaSide.CopyMap (new Dictionary<K, V> (dictionary)));
 		}
 
 		public V this [K key] { get => (V) Map [key]; set => Map [key] = value; }

@@ -17,17 +17,17 @@ namespace Java.Lang
 			object peer = JavaSide.PeerOf (handle);
 			if (peer != null && type.IsInstanceOfType (peer))
 				return peer;
-			Type make = type;
+			Type peerType = type;
 			if (type.IsInterface || type.IsAbstract) {
 				string invoker = type.GetCustomAttribute<RegisterAttribute> (false)?.Connector;
 				if (string.IsNullOrEmpty (invoker))
 					invoker = type.FullName + "Invoker";
 				invoker = invoker.Replace ('/', '+');
-				make = type.Assembly.GetType (invoker) ?? Type.GetType (invoker)
+				peerType = type.Assembly.GetType (invoker) ?? Type.GetType (invoker)
 					?? throw new InvalidCastException ("No Invoker for " + type.FullName);
 			}
 			try {
-				return Activator.CreateInstance (make, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
 				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
