@@ -61,12 +61,12 @@ namespace Com.Pelteno.Sdk.Pushnotification
             // declaration or the static call cannot be resolved.
             const string __id = "enqueueWork.(Landroid/content/Context;Lcom/pelteno/sdk/pushnotification/GpPushNotification;)V";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [2];
+                JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 // A null context is passed to Java as a null reference rather than raising an
                 // error here; what Java does with it is up to the Java side.
-                __w [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-                __w [1] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
-                _members.StaticMethods.InvokeVoidMethod (__id, __w);
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                __args [1] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
+                _members.StaticMethods.InvokeVoidMethod (__id, __args);
             } finally {
             }
         }
@@ -104,11 +104,11 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "onHandleWork.(Landroid/content/Intent;)V";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-                __w [0] = new JniArgumentValue ((work == null) ? IntPtr.Zero : ((global::Java.Lang.Object) work).Handle);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((work == null) ? IntPtr.Zero : ((global::Java.Lang.Object) work).Handle);
                 // Virtual invoke: when this is a managed subclass that overrides OnHandleWork, the
                 // call is routed back through the callback above instead of the Java body.
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
             }
         }

@@ -175,13 +175,13 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "buildNotification.(Landroid/content/Context;Lcom/pelteno/sdk/pushnotification/GpPushNotification;Landroid/app/PendingIntent;)Landroid/app/Notification;";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [3];
-                __w [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-                __w [1] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
-                __w [2] = new JniArgumentValue ((pnIntent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pnIntent).Handle);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                __args [1] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
+                __args [2] = new JniArgumentValue ((pnIntent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pnIntent).Handle);
                 // TransferLocalRef adopts the returned reference, so the wrapper owns it and no
                 // extra release is needed.
-                return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __w).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -250,9 +250,9 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "doTracking.(Lcom/pelteno/sdk/pushnotification/GpPushNotification;)V";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-                __w [0] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
-                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((pn == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pn).Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
             }
         }
@@ -263,12 +263,12 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "getPnControl.(Landroid/content/Context;)Lcom/pelteno/sdk/pushnotification/GpPnControl;";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-                __w [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
                 // The object is wrapped in a managed peer that takes ownership of the local
                 // reference; when a managed subclass was registered, that subclass type is
                 // returned.
-                return global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Pushnotification.GpPnControl> (_members.StaticMethods.InvokeObjectMethod (__id, __w).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Pushnotification.GpPnControl> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -304,9 +304,9 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "getPnIcon.(Landroid/content/Context;)I";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-                __w [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-                int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __w);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
             }
@@ -343,11 +343,11 @@ namespace Com.Pelteno.Sdk.Pushnotification
         {
             const string __id = "getPnTargetActivity.(Landroid/content/Context;)Ljava/lang/Class;";
             try {
-                JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-                __w [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
                 // The returned Class reference is taken over by its wrapper; a null result is
                 // returned as null.
-                return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __w).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }

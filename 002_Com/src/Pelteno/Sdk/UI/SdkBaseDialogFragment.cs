@@ -595,24 +595,23 @@ namespace Com.Pelteno.Sdk.UI {
 		}
 
 		/// <summary>
-		/// The first parameter carries a dismiss event despite its name. It is forwarded as it
-		/// arrives, null included.
+		/// The dismiss event is forwarded as it arrives, null included.
 		/// </summary>
-		static void n_SetDismissEventData_Lcom_pelteno_sdk_ui_event_SdkUiEvents_DialogDismissEvent_Landroid_content_DialogInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cancelEvent, IntPtr native_dialog)
+		static void n_SetDismissEventData_Lcom_pelteno_sdk_ui_event_SdkUiEvents_DialogDismissEvent_Landroid_content_DialogInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dismissEvent, IntPtr native_dialog)
 		{
 			global::Com.Pelteno.Sdk.UI.SdkBaseDialogFragment __this = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.UI.SdkBaseDialogFragment> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent? __cancelEvent = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent> (native_cancelEvent, JniHandleOwnership.DoNotTransfer);
+			global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent? __dismissEvent = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent> (native_dismissEvent, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.IDialogInterface? __dialog = global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterface> (native_dialog, JniHandleOwnership.DoNotTransfer);
-			__this.SetDismissEventData (__cancelEvent!, __dialog!);
+			__this.SetDismissEventData (__dismissEvent!, __dialog!);
 		}
 #pragma warning restore 0169
 
 		[global::Android.Runtime.Register ("setDismissEventData", "(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogDismissEvent;Landroid/content/DialogInterface;)V", "GetSetDismissEventData_Lcom_pelteno_sdk_ui_event_SdkUiEvents_DialogDismissEvent_Landroid_content_DialogInterface_Handler")]
-		protected virtual unsafe void SetDismissEventData (global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent cancelEvent, global::Android.Content.IDialogInterface dialog)
+		protected virtual unsafe void SetDismissEventData (global::Com.Pelteno.Sdk.UI.Event.SdkUiEvents.DialogDismissEvent dismissEvent, global::Android.Content.IDialogInterface dialog)
 		{
 			const string __id = "setDismissEventData.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogDismissEvent;Landroid/content/DialogInterface;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) cancelEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) cancelEvent).Handle);
+			__args [0] = new JniArgumentValue ((object) dismissEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) dismissEvent).Handle);
 			__args [1] = new JniArgumentValue ((object) dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}

@@ -1389,9 +1389,9 @@ namespace Com.Pelteno.Sdk.UI
 			{
 				// The class is looked up from the live object and promoted to a global reference
 				// because the local one is only valid for the current JNI frame.
-				var id_class = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (id_class);
-				JNIEnv.DeleteLocalRef (id_class);
+				var local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_onDialogButtonClick_Landroid_content_DialogInterface_I;

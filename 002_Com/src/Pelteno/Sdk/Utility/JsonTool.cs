@@ -113,11 +113,11 @@ namespace Com.Pelteno.Sdk.Utility
             // The dictionary is marshalled into a Java map that exists only for this call. It is
             // passed by handle, so edits the Java side makes to it are not visible in the managed
             // dictionary afterwards.
-            var __p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(map);
+            var native_map = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(map);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_map);
                 global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("dictionaryToJsonElement.(Ljava/util/Map;)Lcom/google/gson/JsonElement;", __args);
                 // The result arrives as a new local reference. TransferLocalRef makes the wrapper
                 // take ownership, so the returned handle is never deleted by hand. A zero handle
@@ -130,7 +130,7 @@ namespace Com.Pelteno.Sdk.Utility
                 // it in finally releases it on both the return and the exception path. This
                 // matters because local references are limited per native frame and are not freed
                 // by the managed garbage collector.
-                global::Android.Runtime.JNIEnv.DeleteLocalRef(__p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_map);
             }
         }
 
@@ -139,11 +139,11 @@ namespace Com.Pelteno.Sdk.Utility
         {
             // Same marshalling as the one-argument overload. The map handle is the only local
             // reference this method creates, so it is the only one released in finally.
-            var __p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(map);
+            var native_map = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle(map);
             try
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(__p0);
+                __args[0] = new JniArgumentValue(native_map);
                 // A null default is sent as a zero handle, which Java sees as null. What the Java
                 // side then returns for a missing value is decided there, not here.
                 __args[1] = new JniArgumentValue(defaultValue == null ? IntPtr.Zero : ((global::Java.Lang.Object)defaultValue).Handle);
@@ -154,7 +154,7 @@ namespace Com.Pelteno.Sdk.Utility
             {
                 // The returned element is a separate reference owned by the caller's wrapper.
                 // Deleting the temporary map handle here does not invalidate it.
-                global::Android.Runtime.JNIEnv.DeleteLocalRef(__p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_map);
             }
         }
 

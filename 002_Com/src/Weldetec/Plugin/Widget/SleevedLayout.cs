@@ -753,23 +753,19 @@ namespace Com.Weldetec.Plugin.Widget {
 			return cb_setTouchControlsAreDisabled_Z;
 		}
 
-		static void n_SetTouchControlsAreDisabled_Z (IntPtr jnienv, IntPtr native__this, bool _minimizeIsDisabled)
+		static void n_SetTouchControlsAreDisabled_Z (IntPtr jnienv, IntPtr native__this, bool touchControlsAreDisabled)
 		{
 			var __this = Object.GetObject<SleevedLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetTouchControlsAreDisabled (_minimizeIsDisabled);
+			__this.SetTouchControlsAreDisabled (touchControlsAreDisabled);
 		}
 
-		/// <summary>
-		/// The parameter is named for minimizing but it is passed unchanged to
-		/// setTouchControlsAreDisabled.
-		/// </summary>
 		[Register ("setTouchControlsAreDisabled", "(Z)V", "GetSetTouchControlsAreDisabled_ZHandler")]
-		public virtual unsafe void SetTouchControlsAreDisabled (bool _minimizeIsDisabled)
+		public virtual unsafe void SetTouchControlsAreDisabled (bool touchControlsAreDisabled)
 		{
 			const string __id = "setTouchControlsAreDisabled.(Z)V";
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (_minimizeIsDisabled);
+			__args [0] = new JniArgumentValue (touchControlsAreDisabled);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}

@@ -66,7 +66,7 @@ namespace Com.Pelteno.Sdk.Utility.Legacy
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelteno.sdk.utility.legacy']/class[@name='LegacyRequestAdapter']/constructor[@name='LegacyRequestAdapter' and count(parameter)=2 and parameter[1][@type='com.pelteno.sdk.PeltenoSdk'] and parameter[2][@type='java.lang.Class&lt;?&gt;']]"
         [Register (".ctor", "(Lcom/pelteno/sdk/PeltenoSdk;Ljava/lang/Class;)V", "")]
-        public unsafe LegacyRequestAdapter (global::Com.Pelteno.Sdk.PeltenoSdk gdk, global::Java.Lang.Class _rClass) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LegacyRequestAdapter (global::Com.Pelteno.Sdk.PeltenoSdk gdk, global::Java.Lang.Class responseClass) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a subclass or an activation path has already bound a Java
             // object. Going on would create a second Java instance and orphan the first.
@@ -79,7 +79,7 @@ namespace Com.Pelteno.Sdk.Utility.Legacy
             // A null managed argument is passed to Java as a null reference; no exception is
             // raised here.
             __args [0] = new JniArgumentValue ((gdk == null) ? IntPtr.Zero : ((global::Java.Lang.Object) gdk).Handle);
-            __args [1] = new JniArgumentValue ((_rClass == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _rClass).Handle);
+            __args [1] = new JniArgumentValue ((responseClass == null) ? IntPtr.Zero : ((global::Java.Lang.Object) responseClass).Handle);
             // Creation happens in two phases. The handle is attached before the Java constructor
             // body runs, so any override that Java calls back during construction can already find
             // this managed peer.
