@@ -107,7 +107,7 @@ namespace Com.Pelteno.Sdk.Metrics {
 			const string __id = "getBatteryPercentage.(Landroid/content/Context;)I";
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 			return __rm;
 		}
@@ -118,7 +118,7 @@ namespace Com.Pelteno.Sdk.Metrics {
 			const string __id = "getScreenInfo.(Landroid/content/Context;)Landroid/util/DisplayMetrics;";
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) appContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) appContext).Handle);
+			__args [0] = new JniArgumentValue (appContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) appContext).Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// The returned local reference is owned by the wrapper; a null Java result yields null
 			// here.
@@ -167,7 +167,7 @@ namespace Com.Pelteno.Sdk.Metrics {
 
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null sdk becomes a Java null argument.
-				__args [0] = new JniArgumentValue ((object) sdk == null ? IntPtr.Zero : sdk.Handle);
+				__args [0] = new JniArgumentValue (sdk == null ? IntPtr.Zero : sdk.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

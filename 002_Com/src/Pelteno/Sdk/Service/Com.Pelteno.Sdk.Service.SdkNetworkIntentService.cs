@@ -240,8 +240,7 @@ namespace Com.Pelteno.Sdk.Service {
 				// The wrapper takes over the returned local reference. The `!` assumes the Java
 				// method never returns null; a null would reach callers as a null typed as
 				// non-nullable.
-				global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback __result = global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
-				return __result;
+				return global::Java.Lang.Object.GetObject<global::Com.Pelteno.Sdk.Network.Model.ISdkRequestCallback>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_requestType);
 			}

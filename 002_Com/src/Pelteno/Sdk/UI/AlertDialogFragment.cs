@@ -223,15 +223,14 @@ namespace Com.Pelteno.Sdk.UI
 				return;
 
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 				// Passing GetType() rather than this class means a managed subclass gets an
 				// instance of its own generated Java class, so its overrides are reachable from
 				// Java.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is set before FinishCreateInstance runs the Java constructor.
 				// Callbacks made during construction can then find this managed peer.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, __args);
+				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
 		}
@@ -272,11 +271,10 @@ namespace Com.Pelteno.Sdk.UI
 			get {
 				const string __id = "getDialogBuilder.()Landroid/app/AlertDialog$Builder;";
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					// The virtual invoke honours Java-side overrides. When a managed subclass
 					// overrides this property, the call does not loop back here, because the
 					// runtime routes it through the threshold checks.
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The wrapper takes ownership of the returned local reference. A null result
 					// gives a null builder.
 					return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -291,11 +289,10 @@ namespace Com.Pelteno.Sdk.UI
 			get {
 				const string __id = "getThemedContext.()Landroid/view/ContextThemeWrapper;";
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					// The nonvirtual invoke always runs this class's Java implementation. That
 					// matches the empty connector string in the Register attribute, which means
 					// the member cannot be overridden from C#.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::Android.Views.ContextThemeWrapper> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
@@ -494,12 +491,11 @@ namespace Com.Pelteno.Sdk.UI
 					return;
 
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					// Passing the runtime type lets managed subclasses of ArgBuilder get their own
 					// Java class.
-					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("()V", this, __args);
+					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
 			}
@@ -528,10 +524,9 @@ namespace Com.Pelteno.Sdk.UI
 			{
 				const string __id = "build.()Landroid/os/Bundle;";
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 					// Build is virtual, so a managed override can change the Bundle that Java
 					// sees. What the Bundle contains is decided by the Java implementation.
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}

@@ -257,7 +257,7 @@ namespace Com.Pelteno.Sdk.UI {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_key);
 				// A null default is passed as a Java null rather than throwing.
-				__args [1] = new JniArgumentValue ((object) defaultValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
+				__args [1] = new JniArgumentValue (defaultValue == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultValue).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -297,7 +297,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "onFragmentMessageReceive.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$FragmentMessageEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -323,7 +323,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "onInterFragmentMessageReceive.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$InterFragmentMessageEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -358,7 +358,7 @@ namespace Com.Pelteno.Sdk.UI {
 			const string __id = "onSignInCompleted.(ILandroid/os/Bundle;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (requestCode);
-			__args [1] = new JniArgumentValue ((object) data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+			__args [1] = new JniArgumentValue (data == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -389,7 +389,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "postDialogCancelEvent.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogCancelEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -415,7 +415,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "postDialogClickEvent.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogClickEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -441,7 +441,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "postDialogDismissEvent.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogDismissEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -467,7 +467,7 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "postDialogShowEvent.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogShowEvent;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((object) e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -497,8 +497,8 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "setCancelEventData.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogCancelEvent;Landroid/content/DialogInterface;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) cancelEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) cancelEvent).Handle);
-			__args [1] = new JniArgumentValue ((object) dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
+			__args [0] = new JniArgumentValue (cancelEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) cancelEvent).Handle);
+			__args [1] = new JniArgumentValue (dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -533,8 +533,8 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "setClickEventData.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogClickEvent;Landroid/content/DialogInterface;I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue ((object) clickEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) clickEvent).Handle);
-			__args [1] = new JniArgumentValue ((object) dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
+			__args [0] = new JniArgumentValue (clickEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) clickEvent).Handle);
+			__args [1] = new JniArgumentValue (dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 			// An int argument is passed by value, so it needs no reference cleanup, unlike the
 			// object arguments.
 			__args [2] = new JniArgumentValue (which);
@@ -553,7 +553,7 @@ namespace Com.Pelteno.Sdk.UI {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// savedInstanceState is null on a first creation. A null is passed through as a Java
 			// null.
-			__args [0] = new JniArgumentValue ((object) savedInstanceState == null ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
+			__args [0] = new JniArgumentValue (savedInstanceState == null ? IntPtr.Zero : ((global::Java.Lang.Object) savedInstanceState).Handle);
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 		}
 
@@ -611,8 +611,8 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "setDismissEventData.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogDismissEvent;Landroid/content/DialogInterface;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) dismissEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) dismissEvent).Handle);
-			__args [1] = new JniArgumentValue ((object) dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
+			__args [0] = new JniArgumentValue (dismissEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) dismissEvent).Handle);
+			__args [1] = new JniArgumentValue (dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
@@ -671,8 +671,8 @@ namespace Com.Pelteno.Sdk.UI {
 		{
 			const string __id = "setShowEventData.(Lcom/pelteno/sdk/ui/event/SdkUiEvents$DialogShowEvent;Landroid/content/DialogInterface;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) showEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) showEvent).Handle);
-			__args [1] = new JniArgumentValue ((object) dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
+			__args [0] = new JniArgumentValue (showEvent == null ? IntPtr.Zero : ((global::Java.Lang.Object) showEvent).Handle);
+			__args [1] = new JniArgumentValue (dialog == null ? IntPtr.Zero : ((global::Java.Lang.Object) dialog).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 

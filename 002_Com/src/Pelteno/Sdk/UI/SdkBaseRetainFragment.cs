@@ -148,9 +148,8 @@ namespace Com.Pelteno.Sdk.UI
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// The request code is passed through unchanged as a Java int.
 			__args [0] = new JniArgumentValue (requestCode);
-			// The cast to Java.Lang.Object makes the null test a reference comparison on the
-			// wrapper, and a null bundle becomes a Java null.
-			__args [1] = new JniArgumentValue (((global::Java.Lang.Object) data) == null ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+			// A null bundle becomes a Java null.
+			__args [1] = new JniArgumentValue (data == null ? IntPtr.Zero : data.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 

@@ -95,7 +95,7 @@ namespace Com.Weldetec.Plugin.Model
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null JsonObject is passed to Java as a null reference rather than failing here;
 			// whether the Java constructor accepts null is decided on the Java side.
-			__args [0] = new JniArgumentValue (((object) @object) == null ? IntPtr.Zero : ((global::Java.Lang.Object) (@object)).Handle);
+			__args [0] = new JniArgumentValue (@object == null ? IntPtr.Zero : @object.Handle);
 			// StartCreateInstance is given this.GetType() so a managed subclass gets its own Java
 			// type, and the constructor signature string must match the registered ".ctor"
 			// signature exactly.

@@ -69,8 +69,8 @@ namespace IxdaZa.Socialize.Android.Login.UI
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null id is sent as a null Java reference; what the Java side does with it is
 				// decided there.
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
-				__args [1] = new JniArgumentValue (((object) activity) == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [1] = new JniArgumentValue (activity == null ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("addActivity.(Ljava/lang/Integer;Lcom/lanribex/socialize/android/ui/HostActivity;)V", __args);
 			} finally {
 			}
@@ -81,7 +81,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				__args [1] = new JniArgumentValue ((handler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) handler).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("addHandler.(Ljava/lang/Integer;Lcom/lanribex/socialize/android/ui/HostActivity$HostActivityHandler;)V", __args);
 			} finally {
@@ -97,7 +97,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((object) context) == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 				__args [1] = new JniArgumentValue ((handler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) handler).Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("create.(Landroid/content/Context;Lcom/lanribex/socialize/android/ui/HostActivity$HostActivityHandler;)Ljava/lang/Integer;", __args);
 				// The result is a fresh local reference owned by the returned wrapper; a null Java
@@ -144,7 +144,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getActivity.(Ljava/lang/Integer;)Lcom/lanribex/socialize/android/ui/HostActivity;", __args);
 				// A lookup by an id that is not registered returns whatever the Java side returns,
 				// which arrives here as null.
@@ -158,7 +158,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getHandler.(Ljava/lang/Integer;)Lcom/lanribex/socialize/android/ui/HostActivity$HostActivityHandler;", __args);
 				return global::Java.Lang.Object.GetObject<global::IxdaZa.Socialize.Android.Login.UI.HostActivity.IHostActivityHandler> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -228,7 +228,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("removeActivity.(Ljava/lang/Integer;)V", __args);
 			} finally {
 			}
@@ -239,7 +239,7 @@ namespace IxdaZa.Socialize.Android.Login.UI
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (((object) id) == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
+				__args [0] = new JniArgumentValue (id == null ? IntPtr.Zero : ((global::Java.Lang.Object) id).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("removeHandler.(Ljava/lang/Integer;)V", __args);
 			} finally {
 			}

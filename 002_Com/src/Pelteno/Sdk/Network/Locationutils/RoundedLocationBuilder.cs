@@ -200,7 +200,7 @@ namespace Com.Pelteno.Sdk.Network.Locationutils {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null default is passed as a Java null; what Java does with it depends on the Java
 			// implementation.
-			__args [0] = new JniArgumentValue ((object) defaultLat == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultLat).Handle);
+			__args [0] = new JniArgumentValue (defaultLat == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultLat).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			// The rounded value comes back boxed and may be null.
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -235,7 +235,7 @@ namespace Com.Pelteno.Sdk.Network.Locationutils {
 			
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null default longitude is sent as a Java null reference.
-			__args [0] = new JniArgumentValue ((object) defaultLong == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultLong).Handle);
+			__args [0] = new JniArgumentValue (defaultLong == null ? IntPtr.Zero : ((global::Java.Lang.Object) defaultLong).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
