@@ -104,7 +104,7 @@ namespace Program.Tests.Pelteno
             Assert.Empty(registrar.GetNetPermissions(new[] { "CAMERA" }));
             registrar.AddSupplementalWantedPermissions("SMS");
             Assert.Equal(new[] { "hasPermission CAMERA", "getNetPermissions CAMERA", "addSupplementalWantedPermissions SMS" },
-                On(registrar.Handle).Select(c => $"{c.Name} {string.Join(",", (IEnumerable<string>) (c.Args[0] as string[]) ?? new[] { (string) c.Args[0] })}"));
+                On(registrar.Handle).Select(c => $"{c.Name} {string.Join(",", c.Args[0] as string[] ?? new[] { (string) c.Args[0] })}"));
         }
 
         /// <summary>The app's own registrar: it holds the granted and the wanted permissions.</summary>

@@ -65,7 +65,7 @@ namespace Program.Tests.Pelteno
 
             var data = new Dictionary<string, string> { ["gp_pn"] = "1", ["title"] = "Sale" };
             Assert.False(PushNotificationTools.IsFcmDataGpPushNotification(data));
-            var sent = JavaSide.Calls.Last(c => c.Name == "isFcmDataGpPushNotification" && JavaDictionary<string, string>.FromJniHandle((IntPtr) c.Args[0], 0).ContainsKey("title"));
+            var sent = JavaSide.Calls.Last(c => c.Name == "isFcmDataGpPushNotification" && JavaDictionary<string, string>.FromJniHandle((IntPtr) c.Args[0], JniHandleOwnership.DoNotTransfer).ContainsKey("title"));
             Assert.Equal(data, JavaDictionary<string, string>.FromJniHandle((IntPtr) sent.Args[0], JniHandleOwnership.DoNotTransfer));
         }
     }

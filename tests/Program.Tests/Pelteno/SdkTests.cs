@@ -65,7 +65,7 @@ namespace Program.Tests.Pelteno
             var activity = new Activity();
             var sdk = new PeltenoSdk.Builder(activity).Build();
             var feature = PeltenoSdk.GetSdkFeature(Peer<Java.Lang.Class>("java/lang/Class")).JavaCast<SdkFeature>();
-            Assert.Equal(0, feature.CompareTo((Java.Lang.Object) sdk));
+            Assert.Equal(0, feature.CompareTo(sdk));
             Assert.Equal(sdk.Handle, Last(feature.Handle, "compareTo").Args[0]);
 
             var logger = PeltenoSdk.Logger;

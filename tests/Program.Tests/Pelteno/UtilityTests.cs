@@ -27,7 +27,7 @@ namespace Program.Tests.Pelteno
             var map = new Dictionary<string, Java.Lang.Object> { ["price"] = new Java.Lang.String("9.99") };
             Assert.NotNull(JsonTool.DictionaryToJsonElement(map));
             var sent = (IntPtr) JavaSide.Calls.Last(c => c.Name == "dictionaryToJsonElement" && c.Args.Length == 1
-                && JavaDictionary<string, Java.Lang.Object>.FromJniHandle((IntPtr) c.Args[0], 0).Values.Contains(map["price"])).Args[0];
+                && JavaDictionary<string, Java.Lang.Object>.FromJniHandle((IntPtr) c.Args[0], JniHandleOwnership.DoNotTransfer).Values.Contains(map["price"])).Args[0];
             Assert.Equal(map, JavaDictionary<string, Java.Lang.Object>.FromJniHandle(sent, JniHandleOwnership.DoNotTransfer));
 
             Assert.Equal("", GsonParserUtils.GetAsString(json, "name", "anon"));
